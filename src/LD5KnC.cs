@@ -1,0 +1,24 @@
+namespace LfCZo1
+{
+    using System.Xml.Serialization;
+
+    public class LD5KnC
+    {
+        public int SmpIt0;
+        public int SwRZnz;
+        public int v;
+        public bool LPNnVp0;
+        public bool LTqIbt;
+        public bool aa;
+        public bool ab;
+        /// <summary>
+        /// The clone shares this four-element array with the original instance.
+        /// </summary>
+        public LzdzMk0[] LXUTz0 = new LzdzMk0[4];
+
+        public LD5KnC LSuqDB0()
+        {
+            return (LD5KnC) this.MemberwiseClone();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace LfCZo1
+{
+    public class LTqlrr
+    {
+        public bool viSpb0 = true;
+        public byte L46pkF0;
+        public int e5HZz;
+        public int hCQmq0;
+        /// <summary>
+        /// MemberwiseClone shares this eight-byte array between original and clone.
+        /// </summary>
+        public byte[] Sbb66Y = new byte[8];
+
+        public LTqlrr LSuqDB0()
+        {
+            return (LTqlrr) this.MemberwiseClone();
+        }
+    }
+}

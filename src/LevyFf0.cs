@@ -1,0 +1,65 @@
+namespace LfCZo1
+{
+    using System.Xml.Serialization;
+
+    public class LevyFf0
+    {
+        public M3tac X2qIk;
+        /// <summary>
+        /// X2qIk, zcLRi0 and the enum fields are copied by reference or value as MemberwiseClone
+        /// leaves them.
+        /// </summary>
+        public b zcLRi0;
+        public string r = "";
+        public string Lyxf1t = "";
+        public N0UyH0 SLDu41 = new N0UyH0();
+        public Lj5YVk LToD130 = new Lj5YVk();
+        public Lj5YVk LeaJ3d0 = new Lj5YVk();
+        public Lr8m6b UFf6p = new Lr8m6b();
+        public SG7KJE LA6T3o0 = new SG7KJE();
+        public LD5KnC LXEiAD = new LD5KnC();
+        public S5aBOw0 LCRTH20 = new S5aBOw0();
+        public a n7Dsi0 = a.L2vXXf;
+        public WDIBH LPMSmj0 = WDIBH.YdYVx;
+        public bool Lf9MQk0 = true;
+
+        /// <summary>
+        /// Deep copy: each nested object is cloned so edits to the copy never reach the original.
+        /// </summary>
+        public LevyFf0 LSuqDB0()
+        {
+            LevyFf0 clone = (LevyFf0) this.MemberwiseClone();
+            // Null members stay null in the clone, because MemberwiseClone already copied the null
+            // reference.
+            if (this.SLDu41 != null)
+            {
+                clone.SLDu41 = this.SLDu41.LSuqDB0();
+            }
+            if (this.LToD130 != null)
+            {
+                clone.LToD130 = this.LToD130.LSuqDB0();
+            }
+            if (this.LeaJ3d0 != null)
+            {
+                clone.LeaJ3d0 = this.LeaJ3d0.LSuqDB0();
+            }
+            if (this.UFf6p != null)
+            {
+                clone.UFf6p = this.UFf6p.LSuqDB0();
+            }
+            if (this.LA6T3o0 != null)
+            {
+                clone.LA6T3o0 = this.LA6T3o0.LSuqDB0();
+            }
+            if (this.LXEiAD != null)
+            {
+                clone.LXEiAD = this.LXEiAD.LSuqDB0();
+            }
+            if (this.LCRTH20 != null)
+            {
+                clone.LCRTH20 = this.LCRTH20.LSuqDB0();
+            }
+            return clone;
+        }
+    }
+}

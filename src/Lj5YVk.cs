@@ -1,0 +1,21 @@
+namespace LfCZo1
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Only value-type fields, so the shallow clone is independent.
+    /// </summary>
+    public class Lj5YVk
+    {
+        public int SmpIt0;
+        public int SwRZnz;
+        public int t;
+        public bool LPNnVp0;
+        public bool LTqIbt;
+
+        public Lj5YVk LSuqDB0()
+        {
+            return (Lj5YVk) this.MemberwiseClone();
+        }
+    }
+}
