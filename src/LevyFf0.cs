@@ -2,7 +2,7 @@ namespace LfCZo1
 {
     using System.Xml.Serialization;
 
-    public class LevyFf0
+    public partial class LevyFf0
     {
         public M3tac X2qIk;
         /// <summary>

@@ -1,0 +1,57 @@
+namespace LfCZo1
+{
+    /// <summary>
+    /// One value per reply kind in Iwsgn.LZW2eI0.
+    /// </summary>
+    public enum LLuCFD0
+    {
+        LZiltw0,
+        LGPG1W,
+        SLN7cP0,
+        SKNmCT0,
+        TN532,
+        iTyb40,
+        z36IV,
+        L4hQHO0,
+        INZuV0,
+        LnToLX0,
+        IcQra,
+        Ll1L72,
+        SgHpZ,
+        SwG6OI,
+        C035N,
+        ShKrie0,
+        SU51hW,
+        Li8v7p0,
+        LEIbB80,
+        uK9oB0,
+        dVmqm,
+        LaRukd0,
+        iw1oe0,
+        u3hBQ0,
+        mYorB,
+        SSgJXl0,
+        LKgymQ,
+        Ly6rKk,
+        DFY9L0,
+        LchThu0,
+        StDyyd0,
+        ggQ6Y0,
+        i1dpM0,
+        LjmXgj,
+        Lewso40,
+        qzxtt0,
+        SGwZdk0,
+        Lvs3hb0,
+        aq9kS,
+        eYhPB0,
+        OiwOs0,
+        LQ0p7j0,
+        jm9rF,
+        ccAMp0,
+        Lczbou,
+        cWyO60,
+        LGSTRz0,
+        Gbqv30
+    }
+}

@@ -1,0 +1,212 @@
+namespace LfCZo1
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Threading;
+    using System.Windows.Forms;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Main window: loads the settings and device profiles, opens the 3D view, and runs each job of
+    /// Iwsgn from its own button, showing the result in the window.
+    /// </summary>
+    public partial class LfCZo1 : Form
+    {
+        private static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LfCZo1");
+        private static readonly string settingsPath = Path.Combine(folder, "settings.xml");
+        private static readonly string profilesPath = Path.Combine(folder, "profiles.xml");
+        private LI8Qv1 settings = new LI8Qv1();
+        private kepmT0 profiles;
+        private LevyFf0 profile;
+        private SGhO4B view;
+        private Iwsgn device;
+
+        public LfCZo1()
+        {
+            this.InitializeComponent();
+            if (!this.settings.gkAgs0(settingsPath))
+            {
+                this.settings.W32mv = "127.0.0.1";
+            }
+            this.LoadProfiles();
+            this.portName.Text = this.profile.Lyxf1t;
+            // The GLUT main loop never returns, so the view gets a thread with its own message loop.
+            ManualResetEvent created = new ManualResetEvent(false);
+            Thread viewThread = new Thread(delegate ()
+            {
+                // Gives this thread its message queue first, so the view's timers tick here.
+                Application.DoEvents();
+                this.view = new SGhO4B(this);
+                created.Set();
+                Application.Run();
+            });
+            viewThread.IsBackground = true;
+            viewThread.Start();
+            created.WaitOne();
+            this.device = new Iwsgn(this, this.profile, this.view, 1);
+            this.AddJob("Connect", delegate
+            {
+                this.profile.Lyxf1t = this.portName.Text;
+                this.SaveProfiles();
+                return Result(this.device.LARkS10());
+            });
+            this.AddJob("Disconnect", delegate { this.device.LBBjqY0(); return "closed"; });
+            this.AddJob("Restart", () => Result(this.device.S5le500()));
+            this.AddJob("Temperature", () => Result(this.device.SqdZyZ()));
+            this.AddJob("Status", () => Result(this.device.LZwckZ0((byte)this.argument.Value)));
+            this.AddJob("Self test", () => Result(this.device.hR6mr()));
+            this.AddJob("Clear errors", () => Result(this.device.T2XKY0()));
+            this.AddJob("Baud rate", () => Result(this.device.LgKFlh()));
+            this.AddJob("IMU type", () => Result(this.device.Swppg3()));
+            this.AddJob("User zero", () => Result(this.device.dBN3D()));
+            this.AddJob("Orientation vector", () => Result(this.device.LOP6P5()));
+            this.AddJob("Serial number", () => Result(this.device.L4Pv1c0()));
+            this.AddJob("Fusion routine", () => Result(this.device.LbJYWQ0()));
+            this.AddJob("Clear slots", () => Result(this.device.LOCQ03()));
+            this.AddJob("Streaming slots", () => Result(this.device.WIcVK0()));
+            this.AddJob("Axis map", () => Result(this.device.LW57mw0()));
+            this.AddJob("Gyro filter", () => Result(this.device.lmAm4()));
+            this.AddJob("Axis orientation", () => Result(this.device.sOyjj0()));
+            this.AddJob("LEDs", () => Result(this.device.Lyhq9G()));
+            this.AddJob("Alignment vector", () => Result(this.device.l19bu()));
+            this.AddJob("Comm settings", () => Result(this.device.LNwblW()));
+            this.AddJob("ACB stream", () => Result(this.device.QrXGb0()));
+            this.AddJob("Read register", delegate
+            {
+                int value = 0;
+                return this.device.LnfiwA0(ref value) ? value.ToString() : Result(false);
+            });
+            this.AddJob("Orientation", delegate
+            {
+                int kind = 0, value = 0;
+                return this.device.SC5NTr(ref kind, ref value) ? kind + " " + value : Result(false);
+            });
+            this.AddJob("Errors", delegate
+            {
+                LZFSaZ errors = new LZFSaZ();
+                return this.device.FwhAy0((int)this.argument.Value, ref errors) ? Describe(errors) : Result(false);
+            });
+            this.AddJob("Euler angles", delegate
+            {
+                LZFSaZ angles = new LZFSaZ();
+                return this.device.SxK6dg0((int)this.argument.Value, ref angles) ? Describe(angles) : Result(false);
+            });
+            this.AddJob("Stream", delegate { this.device.LDXEq0((int)this.argument.Value); return "sent"; });
+            this.AddJob("Start log", () => Result(this.device.SSz3s70(Path.Combine(folder, "log.txt"))));
+            this.AddJob("Stop log", delegate { this.device.LhyImo0(); return "stopped"; });
+            this.AddJob("Start recording", delegate
+            {
+                bool opened = this.device.SCc99M0(Path.Combine(folder, "w"));
+                this.device.L6woLB0(opened);
+                return Result(opened);
+            });
+            this.AddJob("Stop recording", delegate { this.device.L6woLB0(false); return "stopped"; });
+            this.AddJob("About", delegate { new LKie10().ShowDialog(this); return ""; });
+        }
+
+        /// <summary>
+        /// The usual wait for a reply, in milliseconds.
+        /// </summary>
+        public int L4WJnq()
+        {
+            return 1000;
+        }
+
+        /// <summary>
+        /// The longer wait for the acknowledgement of RESTART, in milliseconds.
+        /// </summary>
+        public int amOAM0()
+        {
+            return 5000;
+        }
+
+        /// <summary>
+        /// Called on the serial thread after each stream reading reaches the store.
+        /// </summary>
+        public void LJCqY9()
+        {
+            if (this.IsHandleCreated)
+            {
+                this.BeginInvoke(new MethodInvoker(this.ShowValues));
+            }
+        }
+
+        /// <summary>
+        /// Called on the serial thread with the status byte the device reports.
+        /// </summary>
+        public void LtJcNo0(LevyFf0 w, int x)
+        {
+            if (this.IsHandleCreated)
+            {
+                this.BeginInvoke(new MethodInvoker(delegate { this.status.Text = "Status: " + x; }));
+            }
+        }
+
+        private void ShowValues()
+        {
+            LwAef50 store = this.device.LB5pma0;
+            lock (store)
+            {
+                this.values.Text = string.Join(Environment.NewLine, store.Latest.Select(reading => reading.Key + ": " + string.Join(" ", reading.Value)).ToArray());
+            }
+        }
+
+        private static string Result(bool acknowledged)
+        {
+            return acknowledged ? "acknowledged" : "failed";
+        }
+
+        private static string Describe(LZFSaZ w)
+        {
+            return string.Join(" ", new object[] { w.hcNdg, w.cDeEo0, w.EGukV, w.LOYDMP0, w.F0E4a, w.LToDNO0, w.SozyC50, w.La29CY }) + " | " + string.Join(" ", w.L5RHft0) + " | " + string.Join(" ", w.LVSIYf) + " | " + string.Join(" ", w.OKVQj0);
+        }
+
+        private void AddJob(string text, Func<string> job)
+        {
+            Button button = new Button();
+            button.Text = text;
+            button.AutoSize = true;
+            button.Click += delegate { this.results.AppendText(text + ": " + job() + Environment.NewLine); };
+            this.jobs.Controls.Add(button);
+        }
+
+        private void LoadProfiles()
+        {
+            try
+            {
+                using (FileStream stream = new FileStream(profilesPath, FileMode.Open))
+                {
+                    this.profiles = (kepmT0)new XmlSerializer(typeof(kepmT0)).Deserialize(stream);
+                }
+            }
+            catch (Exception)
+            {
+                this.profiles = new kepmT0();
+                this.profiles.W32mv = "127.0.0.1";
+            }
+            if (this.profiles.in3QR0.Count == 0)
+            {
+                this.profiles.in3QR0.Add(new LevyFf0());
+            }
+            this.profile = this.profiles.in3QR0[0];
+        }
+
+        private void SaveProfiles()
+        {
+            Directory.CreateDirectory(folder);
+            using (FileStream stream = new FileStream(profilesPath, FileMode.Create))
+            {
+                new XmlSerializer(typeof(kepmT0)).Serialize(stream, this.profiles);
+            }
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            this.device.LBBjqY0();
+            this.settings.B7hUu0(settingsPath);
+            this.SaveProfiles();
+            base.OnFormClosing(e);
+        }
+    }
+}

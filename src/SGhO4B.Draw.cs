@@ -1,0 +1,67 @@
+using Tao.OpenGl;
+using Tao.FreeGlut;
+using QuaternionLibWrapper;
+namespace LfCZo1
+{
+    public partial class SGhO4B
+    {
+        static SGhO4B()
+        {
+            // A flat box, cj by ck by a tenth of cj: four corners for each of its six faces.
+            float x = cj, y = ck, z = cj / 10f;
+            cy = new float[,]
+            {
+                { x, y, z }, { -x, y, z }, { -x, -y, z }, { x, -y, z },
+                { x, y, -z }, { x, -y, -z }, { -x, -y, -z }, { -x, y, -z },
+                { x, y, z }, { x, -y, z }, { x, -y, -z }, { x, y, -z },
+                { -x, y, z }, { -x, y, -z }, { -x, -y, -z }, { -x, -y, z },
+                { x, y, z }, { x, y, -z }, { -x, y, -z }, { -x, y, z },
+                { x, -y, z }, { -x, -y, z }, { -x, -y, -z }, { x, -y, -z }
+            };
+            // One colour per face.
+            cz = new float[,] { { 0f, 0f, 1f }, { 0f, 0.5f, 1f }, { 1f, 0f, 0f }, { 0.5f, 0f, 0f }, { 0f, 1f, 0f }, { 0f, 0.5f, 0f } };
+            // The eye looks down at the origin from the side; the direction is neither parallel to z
+            // nor equal in its x and z parts, either of which would leave Reshape no up vector.
+            da = new double[] { 12.0, 0.0, -7.0 };
+            db = new double[] { 0.0, 0.0, 0.0 };
+        }
+
+        private void ZARlu()
+        {
+            Gl.glClearColor(0.2f, 0.2f, 0.2f, 1f);
+            Gl.glEnable(Gl.GL_DEPTH_TEST);
+            Gl.glShadeModel(Gl.GL_FLAT);
+        }
+
+        /// <summary>
+        /// The orientation quaternion (w, x, y, z) as a column-major rotation matrix.
+        /// </summary>
+        internal static float[] RotationMatrix(float w, float x, float y, float z)
+        {
+            return new Quaternion(w, x, y, z).Normalized().ToMatrix();
+        }
+
+        private void L0hFZi()
+        {
+            float[] rotation;
+            lock (LMlTWt)
+            {
+                rotation = RotationMatrix(L9rUL70, L9rULI0, L9rULR0, L9rULg0);
+            }
+            Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
+            Gl.glPushMatrix();
+            Gl.glMultMatrixf(rotation);
+            Gl.glBegin(Gl.GL_QUADS);
+            for (int i = 0; i < 24; i++)
+            {
+                Gl.glColor3f(cz[i / 4, 0], cz[i / 4, 1], cz[i / 4, 2]);
+                Gl.glVertex3f(cy[i, 0], cy[i, 1], cy[i, 2]);
+            }
+            Gl.glEnd();
+            Gl.glPopMatrix();
+            Glut.glutSwapBuffers();
+            // The GLUT main loop holds this thread, so the next frame is asked of GLUT itself.
+            Glut.glutPostRedisplay();
+        }
+    }
+}

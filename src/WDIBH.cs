@@ -1,0 +1,7 @@
+namespace LfCZo1
+{
+    public enum WDIBH
+    {
+        YdYVx
+    }
+}
