@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Threading;
 
 namespace LfCZo1
@@ -41,6 +42,31 @@ namespace LfCZo1
             }
             this.dr = false;
             return false;
+        }
+
+        /// <summary>
+        /// Mono's SerialPort never raises DataReceived, so under Mono this loop, on a thread of its
+        /// own, hands whatever reaches the open port to the same handler, ddyoH0.
+        /// </summary>
+        public void PollPort()
+        {
+            while (true)
+            {
+                try
+                {
+                    SerialPort port = this.dm;
+                    if (port.IsOpen && port.BytesToRead > 0)
+                    {
+                        this.ddyoH0(port, null);
+                        continue;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The port was closed between the check and the read.
+                }
+                Thread.Sleep(5);
+            }
         }
     }
 }

@@ -45,6 +45,12 @@ namespace LfCZo1
             viewThread.Start();
             created.WaitOne();
             this.device = new Iwsgn(this, this.profile, this.view, 1);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Thread poller = new Thread(this.device.PollPort);
+                poller.IsBackground = true;
+                poller.Start();
+            }
             this.AddJob("Connect", delegate
             {
                 this.profile.Lyxf1t = this.portName.Text;
