@@ -108,7 +108,7 @@ namespace LfCZo1
                 return Result(opened);
             });
             this.AddJob("Stop recording", delegate { this.device.L6woLB0(false); return "stopped"; });
-            this.AddJob("About", delegate { new LKie10().ShowDialog(this); return ""; });
+            this.AddJob("About", delegate { new LKie10().ShowDialog(this); return "closed"; });
         }
 
         /// <summary>

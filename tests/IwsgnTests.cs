@@ -1,0 +1,94 @@
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using LfCZo1;
+using Xunit;
+
+/// <summary>
+/// The reply rules of Iwsgn, fed frames straight into its receive stream while a request waits.
+/// </summary>
+[Collection("program")]
+public class IwsgnTests
+{
+    private class Probe : Iwsgn
+    {
+        public Probe(LfCZo1.LfCZo1 form) : base(form, new LevyFf0(), null, 1)
+        {
+        }
+
+        public void Receive(params byte[] bytes)
+        {
+            Z8p9N.Write(bytes, 0, bytes.Length);
+            LFyl0v0();
+        }
+    }
+
+    private readonly ProgramFixture program;
+
+    public IwsgnTests(ProgramFixture program)
+    {
+        this.program = program;
+    }
+
+    private static byte[] Frame(byte kind, byte status)
+    {
+        return new Probe(null).lyUCW0(new byte[] { kind, status }, 2);
+    }
+
+    [Theory]
+    [InlineData(0x8F, 0, true)]
+    [InlineData(0x8F, 1, false)]
+    [InlineData(0xDD, 0, false)]
+    [InlineData(0xDD, 1, true)]
+    public async Task ReplyDecidesTheWait(byte kind, byte status, bool acknowledged)
+    {
+        Probe probe = new Probe(program.Form);
+        Task<bool> request = Task.Run(() => probe.T2XKY0());
+        Thread.Sleep(400);
+        probe.Receive(Frame(kind, status));
+        Assert.Equal(acknowledged, await request);
+    }
+
+    [Fact]
+    public void NoReplyTimesOut()
+    {
+        Assert.False(new Probe(program.Form).T2XKY0());
+    }
+
+    [Fact]
+    public async Task FrameSplitAcrossReadsAfterABadOneIsDecoded()
+    {
+        Probe probe = new Probe(program.Form);
+        Task<bool> request = Task.Run(() => probe.T2XKY0());
+        Thread.Sleep(400);
+        byte[] bad = Frame(0x8F, 0);
+        bad[3] ^= 0xFF;
+        byte[] good = Frame(0x8F, 0);
+        probe.Receive(bad);
+        probe.Receive(good[0], good[1]);
+        probe.Receive(good[2], good[3]);
+        Assert.True(await request);
+    }
+
+    [Fact]
+    public void QuaternionTurnsIntoItsRotation()
+    {
+        // A quarter turn about z takes the x axis to the y axis; the length does not matter.
+        float[] m = SGhO4B.RotationMatrix(0.5f, 0f, 0f, 0.5f);
+        Assert.Equal(new[] { 0f, 1f, 0f }, new[] { m[0], m[1], m[2] }, new Close());
+        Assert.Equal(new[] { -1f, 0f, 0f }, new[] { m[4], m[5], m[6] }, new Close());
+    }
+
+    private class Close : System.Collections.Generic.IEqualityComparer<float>
+    {
+        public bool Equals(float x, float y)
+        {
+            return System.Math.Abs(x - y) < 1e-5;
+        }
+
+        public int GetHashCode(float x)
+        {
+            return 0;
+        }
+    }
+}
