@@ -25,6 +25,7 @@ namespace LfCZo1
         public LfCZo1()
         {
             this.InitializeComponent();
+            Directory.CreateDirectory(folder);
             if (!this.settings.gkAgs0(settingsPath))
             {
                 this.settings.W32mv = "127.0.0.1";
@@ -200,7 +201,6 @@ namespace LfCZo1
 
         private void SaveProfiles()
         {
-            Directory.CreateDirectory(folder);
             using (FileStream stream = new FileStream(profilesPath, FileMode.Create))
             {
                 new XmlSerializer(typeof(kepmT0)).Serialize(stream, this.profiles);

@@ -60,7 +60,9 @@ namespace LfCZo1
             Gl.glEnd();
             Gl.glPopMatrix();
             Glut.glutSwapBuffers();
-            // The GLUT main loop holds this thread, so the next frame is asked of GLUT itself.
+            // The GLUT main loop holds this thread, so the next frame, 5 ms on as renderTimer would
+            // give it, is asked of GLUT itself.
+            System.Threading.Thread.Sleep(5);
             Glut.glutPostRedisplay();
         }
     }
