@@ -47,6 +47,16 @@ namespace LfCZo1
             lock (LMlTWt)
             {
                 rotation = RotationMatrix(L9rUL70, L9rULI0, L9rULR0, L9rULg0);
+                // The 3x3 part of the rotation drawn, which the log reads under this lock.
+                SGA8fx = rotation[0];
+                dxXDA0 = rotation[1];
+                OzOoO = rotation[2];
+                cp = rotation[4];
+                Lk6E5j0 = rotation[5];
+                L5CFKt = rotation[6];
+                cq = rotation[8];
+                SqoYDT0 = rotation[9];
+                L1yPYM0 = rotation[10];
             }
             Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
             Gl.glPushMatrix();
@@ -60,10 +70,9 @@ namespace LfCZo1
             Gl.glEnd();
             Gl.glPopMatrix();
             Glut.glutSwapBuffers();
-            // The GLUT main loop holds this thread, so the next frame, 5 ms on as renderTimer would
-            // give it, is asked of GLUT itself.
+            // The GLUT main loop holds this thread, so renderTimer never ticks; GLUT's idle callback
+            // runs this step in its place, 5 ms apart, whether or not the window is in view.
             System.Threading.Thread.Sleep(5);
-            Glut.glutPostRedisplay();
         }
     }
 }

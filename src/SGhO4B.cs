@@ -116,6 +116,7 @@ namespace LfCZo1
             Glut.glutCreateWindow(e.jq());
             ZARlu();
             Glut.glutDisplayFunc(new Glut.DisplayCallback(L0hFZi));
+            Glut.glutIdleFunc(new Glut.IdleCallback(L0hFZi));
             Glut.glutReshapeFunc(new Glut.ReshapeCallback(Reshape));
             Glut.glutMainLoop();
         }

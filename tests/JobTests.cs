@@ -71,6 +71,8 @@ public class JobTests
         program.Argument(1);
         program.Click("Stream");
         program.Wait(() => program.Text("values").Contains("qzxtt0"));
+        string first = program.Text("values");
+        program.Wait(() => program.Text("values") != first);
         program.Click("Stop recording");
         program.Argument(0);
         program.Click("Stream");
@@ -79,7 +81,8 @@ public class JobTests
         string[] records = File.ReadAllLines(Directory.GetFiles(ProgramFixture.Folder, "w.512*").OrderBy(File.GetLastWriteTime).Last());
         Assert.NotEmpty(records);
         Assert.All(records, record => Assert.Matches("^qzxtt0 -?[0-9]+( -?[0-9]+){6}$", record));
-        Assert.NotEmpty(File.ReadAllLines(log));
+        // The nine readings after each line's timestamp follow the turning body in the 3D view.
+        Assert.True(File.ReadAllLines(log).Select(line => line.Split('\t')[0].Split(new[] { ' ' }, 2)[1]).Distinct().Count() > 1);
     }
 
     [Fact]
