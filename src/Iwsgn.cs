@@ -1849,19 +1849,19 @@ namespace LfCZo1
             }
             if (Iwsgn.Ο.aat(LevyFf0.j.qi(Iwsgn.Ο.rw(this))))
             {
-                array[0x1] = 0x01;
-            }
-            else
-            {
-                array[0x1] = 0x00;
-            }
-            if (Iwsgn.Ο.aau(LevyFf0.j.qi(Iwsgn.Ο.rw(this))))
-            {
                 array[0x2] = 0x01;
             }
             else
             {
                 array[0x2] = 0x00;
+            }
+            if (Iwsgn.Ο.aau(LevyFf0.j.qi(Iwsgn.Ο.rw(this))))
+            {
+                array[0x3] = 0x01;
+            }
+            else
+            {
+                array[0x3] = 0x00;
             }
             Iwsgn.Ο.wo(this, array, true);
             this.dn = true;

@@ -20,9 +20,9 @@ namespace LfCZo1
             };
             // One colour per face.
             cz = new float[,] { { 0f, 0f, 1f }, { 0f, 0.5f, 1f }, { 1f, 0f, 0f }, { 0.5f, 0f, 0f }, { 0f, 1f, 0f }, { 0f, 0.5f, 0f } };
-            // The eye looks down at the origin from the side; the direction is neither parallel to z
-            // nor equal in its x and z parts, either of which would leave Reshape no up vector.
-            da = new double[] { 12.0, 0.0, -7.0 };
+            // The eye looks down at the origin from the side; a direction parallel to z would leave
+            // Reshape no up vector.
+            da = new double[] { 12.0, 0.0, 7.0 };
             db = new double[] { 0.0, 0.0, 0.0 };
         }
 

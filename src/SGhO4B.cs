@@ -129,7 +129,7 @@ namespace LfCZo1
             Gl.glViewport(0, 0, width, height);
             Gl.glMatrixMode(5889);
             Gl.glLoadIdentity();
-            Glu.gluPerspective(30.0, (double)((float)width / (float)height), 10.0, 1000.0);
+            Glu.gluPerspective(30.0, (double)((float)width / (float)System.Math.Max(height, 1)), 10.0, 1000.0);
             Gl.glMatrixMode(5888);
             Gl.glLoadIdentity();
             for (i = 0; i < 3; i++)
@@ -152,8 +152,7 @@ namespace LfCZo1
                 up[i] /= length;
             }
 
-            // The z component of up is passed negated.
-            Glu.gluLookAt(SGhO4B.da[0], SGhO4B.da[1], SGhO4B.da[2], SGhO4B.db[0], SGhO4B.db[1], SGhO4B.db[2], up[0], up[1], -up[2]);
+            Glu.gluLookAt(SGhO4B.da[0], SGhO4B.da[1], SGhO4B.da[2], SGhO4B.db[0], SGhO4B.db[1], SGhO4B.db[2], up[0], up[1], up[2]);
         }
     }
 }

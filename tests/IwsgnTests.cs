@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.IO.Ports;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using LfCZo1;
@@ -12,7 +15,7 @@ public class IwsgnTests
 {
     private class Probe : Iwsgn
     {
-        public Probe(LfCZo1.LfCZo1 form) : base(form, new LevyFf0(), null, 1)
+        public Probe(LfCZo1.LfCZo1 form, LevyFf0 profile = null) : base(form, profile ?? new LevyFf0(), null, 1)
         {
         }
 
@@ -68,6 +71,33 @@ public class IwsgnTests
         probe.Receive(good[0], good[1]);
         probe.Receive(good[2], good[3]);
         Assert.True(await request);
+    }
+
+    [DllImport("libc")]
+    private static extern int openpty(out int master, out int slave, IntPtr name, IntPtr settings, IntPtr size);
+
+    [DllImport("libc")]
+    private static extern IntPtr ttyname(int fd);
+
+    [DllImport("libc")]
+    private static extern int read(int fd, byte[] buffer, int count);
+
+    [Fact]
+    public void AxisMapRequestCarriesTheValueAndBothFlags()
+    {
+        LevyFf0 profile = new LevyFf0();
+        profile.LeaJ3d0.LPNnVp0 = true;
+        profile.LCRTH20 = new S5aBOw0 { SmpIt0 = 5, LPNnVp0 = true };
+        int master, slave;
+        Assert.Equal(0, openpty(out master, out slave, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero));
+        Probe probe = new Probe(program.Form, profile);
+        probe.dm = new SerialPort(Marshal.PtrToStringAnsi(ttyname(slave)));
+        probe.dm.Open();
+        probe.LW57mw0();
+        probe.dm.Close();
+        byte[] sent = new byte[6];
+        Assert.Equal(6, read(master, sent, 6));
+        Assert.Equal(probe.lyUCW0(new byte[] { 0x20, 5, 1, 0 }, 4), sent);
     }
 
     [Fact]
