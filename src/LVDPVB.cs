@@ -1,7 +1,8 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// Streaming slot contents (SG7KJE.SwepTF0).
+    /// Streaming slot contents (FusionRoutineSetting.SwepTF0).
+    /// The type name is the element name of each array item in profiles.xml.
     /// </summary>
     public enum LVDPVB
     {

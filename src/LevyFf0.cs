@@ -9,18 +9,18 @@ namespace LfCZo1
         /// X2qIk, zcLRi0 and the enum fields are copied by reference or value as MemberwiseClone
         /// leaves them.
         /// </summary>
-        public b zcLRi0;
+        public PrimaryCommSetting zcLRi0;
         public string r = "";
         public string Lyxf1t = "";
-        public N0UyH0 SLDu41 = new N0UyH0();
-        public Lj5YVk LToD130 = new Lj5YVk();
-        public Lj5YVk LeaJ3d0 = new Lj5YVk();
-        public Lr8m6b UFf6p = new Lr8m6b();
-        public SG7KJE LA6T3o0 = new SG7KJE();
-        public LD5KnC LXEiAD = new LD5KnC();
-        public S5aBOw0 LCRTH20 = new S5aBOw0();
-        public a n7Dsi0 = a.L2vXXf;
-        public WDIBH LPMSmj0 = WDIBH.YdYVx;
+        public ImuSetting SLDu41 = new ImuSetting();
+        public VectorSetting LToD130 = new VectorSetting();
+        public VectorSetting LeaJ3d0 = new VectorSetting();
+        public SerialNumberSetting UFf6p = new SerialNumberSetting();
+        public FusionRoutineSetting LA6T3o0 = new FusionRoutineSetting();
+        public StreamingSlotSetting LXEiAD = new StreamingSlotSetting();
+        public AxisMapSetting LCRTH20 = new AxisMapSetting();
+        public FusionAlignVector n7Dsi0 = FusionAlignVector.L2vXXf;
+        public BaudRate LPMSmj0 = BaudRate.YdYVx;
         public bool Lf9MQk0 = true;
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace LfCZo1
 
     /// <summary>
     /// Main window: loads the settings and device profiles, opens the 3D view, and runs each job of
-    /// Iwsgn from its own button, showing the result in the window.
+    /// Device from its own button, showing the result in the window.
     /// </summary>
     public partial class LfCZo1 : Form
     {
@@ -19,8 +19,8 @@ namespace LfCZo1
         private LI8Qv1 settings = new LI8Qv1();
         private kepmT0 profiles;
         private LevyFf0 profile;
-        private SGhO4B view;
-        private Iwsgn device;
+        private OrientationView view;
+        private Device device;
 
         public LfCZo1()
         {
@@ -38,14 +38,14 @@ namespace LfCZo1
             {
                 // Gives this thread its message queue first, so the view's timers tick here.
                 Application.DoEvents();
-                this.view = new SGhO4B(this);
+                this.view = new OrientationView(this);
                 created.Set();
                 Application.Run();
             });
             viewThread.IsBackground = true;
             viewThread.Start();
             created.WaitOne();
-            this.device = new Iwsgn(this, this.profile, this.view, 1);
+            this.device = new Device(this, this.profile, this.view, 1);
             if (Type.GetType("Mono.Runtime") != null)
             {
                 Thread poller = new Thread(this.device.PollPort);
@@ -56,66 +56,66 @@ namespace LfCZo1
             {
                 this.profile.Lyxf1t = this.portName.Text;
                 this.SaveProfiles();
-                return Result(this.device.LARkS10());
+                return Result(this.device.Connect());
             });
-            this.AddJob("Disconnect", delegate { this.device.LBBjqY0(); return "closed"; });
-            this.AddJob("Restart", () => Result(this.device.S5le500()));
-            this.AddJob("Temperature", () => Result(this.device.SqdZyZ()));
-            this.AddJob("Status", () => Result(this.device.LZwckZ0((byte)this.argument.Value)));
-            this.AddJob("Self test", () => Result(this.device.hR6mr()));
-            this.AddJob("Clear errors", () => Result(this.device.T2XKY0()));
-            this.AddJob("Baud rate", () => Result(this.device.LgKFlh()));
-            this.AddJob("IMU type", () => Result(this.device.Swppg3()));
-            this.AddJob("User zero", () => Result(this.device.dBN3D()));
-            this.AddJob("Orientation vector", () => Result(this.device.LOP6P5()));
-            this.AddJob("Serial number", () => Result(this.device.L4Pv1c0()));
-            this.AddJob("Fusion routine", () => Result(this.device.LbJYWQ0()));
-            this.AddJob("Clear slots", () => Result(this.device.LOCQ03()));
-            this.AddJob("Streaming slots", () => Result(this.device.WIcVK0()));
-            this.AddJob("Axis map", () => Result(this.device.LW57mw0()));
-            this.AddJob("Gyro filter", () => Result(this.device.lmAm4()));
-            this.AddJob("Axis orientation", () => Result(this.device.sOyjj0()));
-            this.AddJob("LEDs", () => Result(this.device.Lyhq9G()));
-            this.AddJob("Alignment vector", () => Result(this.device.l19bu()));
-            this.AddJob("Comm settings", () => Result(this.device.LNwblW()));
-            this.AddJob("ACB stream", () => Result(this.device.QrXGb0()));
+            this.AddJob("Disconnect", delegate { this.device.Disconnect(); return "closed"; });
+            this.AddJob("Restart", () => Result(this.device.Restart()));
+            this.AddJob("Temperature", () => Result(this.device.RequestTemperature()));
+            this.AddJob("Status", () => Result(this.device.RequestStatus((byte)this.argument.Value)));
+            this.AddJob("Self test", () => Result(this.device.SetTest()));
+            this.AddJob("Clear errors", () => Result(this.device.ClearErrors()));
+            this.AddJob("Baud rate", () => Result(this.device.SetBaudRate()));
+            this.AddJob("IMU type", () => Result(this.device.SetImuType()));
+            this.AddJob("User zero", () => Result(this.device.SetUserZero()));
+            this.AddJob("Orientation vector", () => Result(this.device.SetAxisOrientVector()));
+            this.AddJob("Serial number", () => Result(this.device.SetSerialNumber()));
+            this.AddJob("Fusion routine", () => Result(this.device.SetFusionRoutine()));
+            this.AddJob("Clear slots", () => Result(this.device.ClearStreamingSlots()));
+            this.AddJob("Streaming slots", () => Result(this.device.GetStreamingSlots()));
+            this.AddJob("Axis map", () => Result(this.device.SetAxisMapDirection()));
+            this.AddJob("Gyro filter", () => Result(this.device.SetGyroFilter()));
+            this.AddJob("Axis orientation", () => Result(this.device.SetAxisOrientation()));
+            this.AddJob("LEDs", () => Result(this.device.SetLeds()));
+            this.AddJob("Alignment vector", () => Result(this.device.SetFusionAlignVector()));
+            this.AddJob("Comm settings", () => Result(this.device.SetPrimaryCommSettings()));
+            this.AddJob("ACB stream", () => Result(this.device.GetAcbStream()));
             this.AddJob("Read register", delegate
             {
                 int value = 0;
-                return this.device.LnfiwA0(ref value) ? value.ToString() : Result(false);
+                return this.device.ReadRegister(ref value) ? value.ToString() : Result(false);
             });
             this.AddJob("Orientation", delegate
             {
                 int kind = 0, value = 0;
-                return this.device.SC5NTr(ref kind, ref value) ? kind + " " + value : Result(false);
+                return this.device.GetOrientation(ref kind, ref value) ? kind + " " + value : Result(false);
             });
             this.AddJob("Errors", delegate
             {
-                LZFSaZ errors = new LZFSaZ();
-                return this.device.FwhAy0((int)this.argument.Value, ref errors) ? Describe(errors) : Result(false);
+                ErrorsAndAngles errors = new ErrorsAndAngles();
+                return this.device.GetErrors((int)this.argument.Value, ref errors) ? Describe(errors) : Result(false);
             });
             this.AddJob("Euler angles", delegate
             {
-                LZFSaZ angles = new LZFSaZ();
-                return this.device.SxK6dg0((int)this.argument.Value, ref angles) ? Describe(angles) : Result(false);
+                ErrorsAndAngles angles = new ErrorsAndAngles();
+                return this.device.GetEulerAngles((int)this.argument.Value, ref angles) ? Describe(angles) : Result(false);
             });
-            this.AddJob("Stream", delegate { this.device.LDXEq0((int)this.argument.Value); return "sent"; });
-            this.AddJob("Start log", () => Result(this.device.SSz3s70(Path.Combine(folder, "log.txt"))));
-            this.AddJob("Stop log", delegate { this.device.LhyImo0(); return "stopped"; });
+            this.AddJob("Stream", delegate { this.device.EnableStream((int)this.argument.Value); return "sent"; });
+            this.AddJob("Start log", () => Result(this.device.StartLog(Path.Combine(folder, "log.txt"))));
+            this.AddJob("Stop log", delegate { this.device.StopLog(); return "stopped"; });
             this.AddJob("Start recording", delegate
             {
-                bool opened = this.device.SCc99M0(Path.Combine(folder, "w"));
-                this.device.L6woLB0(opened);
+                bool opened = this.device.OpenRecording(Path.Combine(folder, "w"));
+                this.device.SetRecording(opened);
                 return Result(opened);
             });
-            this.AddJob("Stop recording", delegate { this.device.L6woLB0(false); return "stopped"; });
-            this.AddJob("About", delegate { new LKie10().ShowDialog(this); return "closed"; });
+            this.AddJob("Stop recording", delegate { this.device.SetRecording(false); return "stopped"; });
+            this.AddJob("About", delegate { new AboutBox().ShowDialog(this); return "closed"; });
         }
 
         /// <summary>
         /// The usual wait for a reply, in milliseconds.
         /// </summary>
-        public int L4WJnq()
+        public int ReplyTimeout()
         {
             return 1000;
         }
@@ -123,7 +123,7 @@ namespace LfCZo1
         /// <summary>
         /// The longer wait for the acknowledgement of RESTART, in milliseconds.
         /// </summary>
-        public int amOAM0()
+        public int RestartTimeout()
         {
             return 5000;
         }
@@ -131,7 +131,7 @@ namespace LfCZo1
         /// <summary>
         /// Called on the serial thread after each stream reading reaches the store.
         /// </summary>
-        public void LJCqY9()
+        public void OnReading()
         {
             if (this.IsHandleCreated)
             {
@@ -142,7 +142,7 @@ namespace LfCZo1
         /// <summary>
         /// Called on the serial thread with the status byte the device reports.
         /// </summary>
-        public void LtJcNo0(LevyFf0 w, int x)
+        public void OnStatus(LevyFf0 w, int x)
         {
             if (this.IsHandleCreated)
             {
@@ -152,7 +152,7 @@ namespace LfCZo1
 
         private void ShowValues()
         {
-            LwAef50 store = this.device.LB5pma0;
+            ReadingStore store = this.device.Readings;
             lock (store)
             {
                 this.values.Text = string.Join(Environment.NewLine, store.Latest.Select(reading => reading.Key + ": " + string.Join(" ", reading.Value)).ToArray());
@@ -164,7 +164,7 @@ namespace LfCZo1
             return acknowledged ? "acknowledged" : "failed";
         }
 
-        private static string Describe(LZFSaZ w)
+        private static string Describe(ErrorsAndAngles w)
         {
             return string.Join(" ", new object[] { w.hcNdg, w.cDeEo0, w.EGukV, w.LOYDMP0, w.F0E4a, w.LToDNO0, w.SozyC50, w.La29CY }) + " | " + string.Join(" ", w.L5RHft0) + " | " + string.Join(" ", w.LVSIYf) + " | " + string.Join(" ", w.OKVQj0);
         }
@@ -209,7 +209,7 @@ namespace LfCZo1
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            this.device.LBBjqY0();
+            this.device.Disconnect();
             this.settings.B7hUu0(settingsPath);
             this.SaveProfiles();
             base.OnFormClosing(e);

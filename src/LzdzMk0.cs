@@ -1,7 +1,9 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// Axis selection (LD5KnC.LXUTz0), sent by Iwsgn.WIcVK0 as a code byte.
+    /// Axis selection (StreamingSlotSetting.LXUTz0), sent by Device.SetAxisOrientation as a code
+    /// byte.
+    /// The type name is the element name of each array item in profiles.xml.
     /// </summary>
     public enum LzdzMk0
     {

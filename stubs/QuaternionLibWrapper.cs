@@ -1,5 +1,5 @@
 // Stand-in for QuaternionLibWrapper, a library that no registry serves. It holds only the members
-// that SGhO4B calls and does the plain quaternion math itself.
+// that OrientationView calls and does the plain quaternion math itself.
 namespace QuaternionLibWrapper
 {
     public struct Quaternion

@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # Stand-in for the orientation sensor, which does not exist here. It opens a pseudo-terminal pair,
 # links the program's end to the path given (default /tmp/sensor-tty), and answers each request
-# framed as [0x9A][id][payload][xor checksum seeded with 0x9A] with the replies of Iwsgn's tables.
+# framed as [0x9A][id][payload][xor checksum seeded with 0x9A] with the replies of Device's tables.
 # Once a stream is enabled it sends orientation and sensor frames computed from a turning body.
 import math, os, select, struct, sys, time, tty
 

@@ -5,7 +5,7 @@ namespace LfCZo1
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class LKie10 : Form
+    public class AboutBox : Form
     {
         private IContainer components;
         private Label labelVersion;
@@ -14,7 +14,7 @@ namespace LfCZo1
         private PictureBox pictureBoxLogo;
         private Label labelCopyright;
 
-        public LKie10()
+        public AboutBox()
         {
             this.InitializeComponent();
         }
@@ -30,7 +30,7 @@ namespace LfCZo1
 
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(LKie10));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(AboutBox));
             this.labelVersion = new Label();
             this.labelProductName = new Label();
             this.okButton = new Button();

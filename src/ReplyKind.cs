@@ -1,9 +1,9 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// One value per reply kind in Iwsgn.LZW2eI0.
+    /// One value per reply kind in Device.BuildReplyTable.
     /// </summary>
-    public enum LLuCFD0
+    public enum ReplyKind
     {
         LZiltw0,
         LGPG1W,

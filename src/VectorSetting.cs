@@ -5,7 +5,7 @@ namespace LfCZo1
     /// <summary>
     /// Only value-type fields, so the shallow clone is independent.
     /// </summary>
-    public class Lj5YVk
+    public class VectorSetting
     {
         public int SmpIt0;
         public int SwRZnz;
@@ -13,9 +13,9 @@ namespace LfCZo1
         public bool LPNnVp0;
         public bool LTqIbt;
 
-        public Lj5YVk LSuqDB0()
+        public VectorSetting LSuqDB0()
         {
-            return (Lj5YVk) this.MemberwiseClone();
+            return (VectorSetting) this.MemberwiseClone();
         }
     }
 }

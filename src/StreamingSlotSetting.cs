@@ -2,7 +2,7 @@ namespace LfCZo1
 {
     using System.Xml.Serialization;
 
-    public class LD5KnC
+    public class StreamingSlotSetting
     {
         public int SmpIt0;
         public int SwRZnz;
@@ -16,9 +16,9 @@ namespace LfCZo1
         /// </summary>
         public LzdzMk0[] LXUTz0 = new LzdzMk0[4];
 
-        public LD5KnC LSuqDB0()
+        public StreamingSlotSetting LSuqDB0()
         {
-            return (LD5KnC) this.MemberwiseClone();
+            return (StreamingSlotSetting) this.MemberwiseClone();
         }
     }
 }

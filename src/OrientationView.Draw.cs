@@ -3,13 +3,14 @@ using Tao.FreeGlut;
 using QuaternionLibWrapper;
 namespace LfCZo1
 {
-    public partial class SGhO4B
+    public partial class OrientationView
     {
-        static SGhO4B()
+        static OrientationView()
         {
-            // A flat box, cj by ck by a tenth of cj: four corners for each of its six faces.
-            float x = cj, y = ck, z = cj / 10f;
-            cy = new float[,]
+            // A flat box reaching HalfLength, HalfWidth and a tenth of HalfLength from its centre
+            // along x, y and z: four corners for each of its six faces.
+            float x = HalfLength, y = HalfWidth, z = HalfLength / 10f;
+            vertices = new float[,]
             {
                 { x, y, z }, { -x, y, z }, { -x, -y, z }, { x, -y, z },
                 { x, y, -z }, { x, -y, -z }, { -x, -y, -z }, { -x, y, -z },
@@ -19,14 +20,14 @@ namespace LfCZo1
                 { x, -y, z }, { -x, -y, z }, { -x, -y, -z }, { x, -y, -z }
             };
             // One colour per face.
-            cz = new float[,] { { 0f, 0f, 1f }, { 0f, 0.5f, 1f }, { 1f, 0f, 0f }, { 0.5f, 0f, 0f }, { 0f, 1f, 0f }, { 0f, 0.5f, 0f } };
+            colours = new float[,] { { 0f, 0f, 1f }, { 0f, 0.5f, 1f }, { 1f, 0f, 0f }, { 0.5f, 0f, 0f }, { 0f, 1f, 0f }, { 0f, 0.5f, 0f } };
             // The eye looks down at the origin from the side; a direction parallel to z would leave
             // Reshape no up vector.
-            da = new double[] { 12.0, 0.0, 7.0 };
-            db = new double[] { 0.0, 0.0, 0.0 };
+            eye = new double[] { 12.0, 0.0, 7.0 };
+            target = new double[] { 0.0, 0.0, 0.0 };
         }
 
-        private void ZARlu()
+        private void SetUpGl()
         {
             Gl.glClearColor(0.2f, 0.2f, 0.2f, 1f);
             Gl.glEnable(Gl.GL_DEPTH_TEST);
@@ -41,22 +42,22 @@ namespace LfCZo1
             return new Quaternion(w, x, y, z).Normalized().ToMatrix();
         }
 
-        private void L0hFZi()
+        private void Render()
         {
             float[] rotation;
-            lock (LMlTWt)
+            lock (Sync)
             {
-                rotation = RotationMatrix(L9rUL70, L9rULI0, L9rULR0, L9rULg0);
+                rotation = RotationMatrix(QuaternionW, QuaternionX, QuaternionY, QuaternionZ);
                 // The 3x3 part of the rotation drawn, which the log reads under this lock.
-                SGA8fx = rotation[0];
-                dxXDA0 = rotation[1];
-                OzOoO = rotation[2];
-                cp = rotation[4];
-                Lk6E5j0 = rotation[5];
-                L5CFKt = rotation[6];
-                cq = rotation[8];
-                SqoYDT0 = rotation[9];
-                L1yPYM0 = rotation[10];
+                M00 = rotation[0];
+                M10 = rotation[1];
+                M20 = rotation[2];
+                M01 = rotation[4];
+                M11 = rotation[5];
+                M21 = rotation[6];
+                M02 = rotation[8];
+                M12 = rotation[9];
+                M22 = rotation[10];
             }
             Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
             Gl.glPushMatrix();
@@ -64,14 +65,15 @@ namespace LfCZo1
             Gl.glBegin(Gl.GL_QUADS);
             for (int i = 0; i < 24; i++)
             {
-                Gl.glColor3f(cz[i / 4, 0], cz[i / 4, 1], cz[i / 4, 2]);
-                Gl.glVertex3f(cy[i, 0], cy[i, 1], cy[i, 2]);
+                Gl.glColor3f(colours[i / 4, 0], colours[i / 4, 1], colours[i / 4, 2]);
+                Gl.glVertex3f(vertices[i, 0], vertices[i, 1], vertices[i, 2]);
             }
             Gl.glEnd();
             Gl.glPopMatrix();
             Glut.glutSwapBuffers();
-            // The GLUT main loop holds this thread, so renderTimer never ticks; GLUT's idle callback
-            // runs this step in its place, 5 ms apart, whether or not the window is in view.
+            // The GLUT main loop holds this thread, so renderTimer never ticks; GLUT's idle
+            // callback runs this step in its place, 5 ms apart, whether or not the window is in
+            // view.
             System.Threading.Thread.Sleep(5);
         }
     }

@@ -5,7 +5,7 @@ namespace LfCZo1
     /// <summary>
     /// All fields are value types, so MemberwiseClone gives a fully independent copy.
     /// </summary>
-    public class N0UyH0
+    public class ImuSetting
     {
         public int SmpIt0;
         public int SwRZnz = 1;
@@ -13,12 +13,12 @@ namespace LfCZo1
         public bool LPNnVp0 = true;
         public bool LTqIbt;
         public bool M4vcM = true;
-        public fMPf0 SSTHAt = fMPf0.LfPYaI;
-        public VLdwP LnRT6D0 = VLdwP.LiDeSS;
+        public GyroFilter SSTHAt = GyroFilter.LfPYaI;
+        public FusionAlignment LnRT6D0 = FusionAlignment.LiDeSS;
 
-        public N0UyH0 LSuqDB0()
+        public ImuSetting LSuqDB0()
         {
-            return (N0UyH0) this.MemberwiseClone();
+            return (ImuSetting) this.MemberwiseClone();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace LfCZo1
 {
     using System.Xml.Serialization;
 
-    public class SG7KJE
+    public class FusionRoutineSetting
     {
         public int SmpIt0;
         public int SwRZnz;
@@ -14,9 +14,9 @@ namespace LfCZo1
         /// </summary>
         public LVDPVB[] SwepTF0 = new LVDPVB[4];
 
-        public SG7KJE LSuqDB0()
+        public FusionRoutineSetting LSuqDB0()
         {
-            return (SG7KJE) this.MemberwiseClone();
+            return (FusionRoutineSetting) this.MemberwiseClone();
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace LfCZo1
 {
-    public enum WDIBH
+    public enum BaudRate
     {
         YdYVx
     }

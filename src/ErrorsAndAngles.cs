@@ -1,10 +1,10 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// Error and angle reply unpacked by Iwsgn.FwhAy0 and Iwsgn.SxK6dg0; the arrays have the
-    /// largest lengths either of them fills.
+    /// Error and angle reply unpacked by Device.GetErrors and Device.GetEulerAngles; the arrays
+    /// have the largest lengths either of them fills.
     /// </summary>
-    public class LZFSaZ
+    public class ErrorsAndAngles
     {
         public byte hcNdg;
         public byte cDeEo0;

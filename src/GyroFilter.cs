@@ -1,9 +1,9 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// Gyro filter (N0UyH0.SSTHAt), sent by Iwsgn.lmAm4 as 0 to 3.
+    /// Gyro filter (ImuSetting.SSTHAt), sent by Device.SetGyroFilter as 0 to 3.
     /// </summary>
-    public enum fMPf0
+    public enum GyroFilter
     {
         LfPYam,
         LfPYa1,

@@ -1,6 +1,6 @@
 namespace LfCZo1
 {
-    public class LTqlrr
+    public class LedSetting
     {
         public bool viSpb0 = true;
         public byte L46pkF0;
@@ -11,9 +11,9 @@ namespace LfCZo1
         /// </summary>
         public byte[] Sbb66Y = new byte[8];
 
-        public LTqlrr LSuqDB0()
+        public LedSetting LSuqDB0()
         {
-            return (LTqlrr) this.MemberwiseClone();
+            return (LedSetting) this.MemberwiseClone();
         }
     }
 }

@@ -5,24 +5,24 @@ using Tao.FreeGlut;
 using QuaternionLibWrapper;
 namespace LfCZo1
 {
-    public partial class SGhO4B
+    public partial class OrientationView
     {
         private const float ch = 3.1415927f;
         private  const float ci = 0.0001f;
 
-        private const float cj = 1f;
+        private const float HalfLength = 1f;
 
-        private const float ck = 0.72f;
+        private const float HalfWidth = 0.72f;
 
-        public object LMlTWt = new object();
+        public object Sync = new object();
 
-        public float L9rUL70;
+        public float QuaternionW;
 
-        public float L9rULI0;
+        public float QuaternionX;
 
-        public float L9rULR0;
+        public float QuaternionY;
 
-        public float L9rULg0;
+        public float QuaternionZ;
 
         private float cl;
 
@@ -32,31 +32,31 @@ namespace LfCZo1
 
         private float co;
 
-        public float rh9ni;
+        public float SecondW;
 
-        public float rh9nr;
+        public float SecondX;
 
-        public float rh9nH;
+        public float SecondY;
 
-        public float rh9ns;
+        public float SecondZ;
 
-        public float SGA8fx;
+        public float M00;
 
-        public float dxXDA0;
+        public float M10;
 
-        public float OzOoO;
+        public float M20;
 
-        public float cp;
+        public float M01;
 
-        public float Lk6E5j0;
+        public float M11;
 
-        public float L5CFKt;
+        public float M21;
 
-        public float cq;
+        public float M02;
 
-        public float SqoYDT0;
+        public float M12;
 
-        public float L1yPYM0;
+        public float M22;
 
         private float cr;
 
@@ -66,26 +66,26 @@ namespace LfCZo1
 
         private int cu;
 
-        private LfCZo1 cv;
+        private LfCZo1 form;
 
         private Timer startTimer;
 
         private Timer renderTimer;
 
-        private static float[,] cy;
+        private static float[,] vertices;
 
-        private static float[,] cz;
+        private static float[,] colours;
 
-        private static double[] da;
+        private static double[] eye;
 
-        private static double[] db;
+        private static double[] target;
         /// <summary>
         /// The GLUT window is opened from a timer tick, not here, so the constructor returns before
         /// the GLUT main loop takes over the thread.
         /// </summary>
-        public SGhO4B(LfCZo1 w)
+        public OrientationView(LfCZo1 w)
         {
-            cv = w;
+            form = w;
             startTimer = new Timer();
             startTimer.Interval = 5;
             startTimer.Tick += new EventHandler(OnStartTimerTick);
@@ -105,7 +105,7 @@ namespace LfCZo1
         }
         private void OnRenderTimerTick(object sender, EventArgs e)
         {
-            L0hFZi();
+            Render();
         }
         private void RunGlutWindow()
         {
@@ -114,9 +114,9 @@ namespace LfCZo1
             Glut.glutInitWindowSize(400, 400);
             Glut.glutInitWindowPosition(100, 100);
             Glut.glutCreateWindow(e.jq());
-            ZARlu();
-            Glut.glutDisplayFunc(new Glut.DisplayCallback(L0hFZi));
-            Glut.glutIdleFunc(new Glut.IdleCallback(L0hFZi));
+            SetUpGl();
+            Glut.glutDisplayFunc(new Glut.DisplayCallback(Render));
+            Glut.glutIdleFunc(new Glut.IdleCallback(Render));
             Glut.glutReshapeFunc(new Glut.ReshapeCallback(Reshape));
             Glut.glutMainLoop();
         }
@@ -134,8 +134,8 @@ namespace LfCZo1
             Gl.glLoadIdentity();
             for (i = 0; i < 3; i++)
             {
-                // View direction runs from the eye point da toward the target point db.
-                direction[i] = SGhO4B.db[i] - SGhO4B.da[i];
+                // View direction runs from the eye point toward the target point.
+                direction[i] = OrientationView.target[i] - OrientationView.eye[i];
             }
 
             // This up vector is perpendicular to the direction: its dot product with it is zero.
@@ -152,7 +152,7 @@ namespace LfCZo1
                 up[i] /= length;
             }
 
-            Glu.gluLookAt(SGhO4B.da[0], SGhO4B.da[1], SGhO4B.da[2], SGhO4B.db[0], SGhO4B.db[1], SGhO4B.db[2], up[0], up[1], up[2]);
+            Glu.gluLookAt(OrientationView.eye[0], OrientationView.eye[1], OrientationView.eye[2], OrientationView.target[0], OrientationView.target[1], OrientationView.target[2], up[0], up[1], up[2]);
         }
     }
 }

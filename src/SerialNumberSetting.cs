@@ -5,14 +5,14 @@ namespace LfCZo1
     /// <summary>
     /// Two bools only; MemberwiseClone fully copies it.
     /// </summary>
-    public class Lr8m6b
+    public class SerialNumberSetting
     {
         public bool LPNnVp0;
         public bool LTqIbt;
 
-        public Lr8m6b LSuqDB0()
+        public SerialNumberSetting LSuqDB0()
         {
-            return (Lr8m6b) this.MemberwiseClone();
+            return (SerialNumberSetting) this.MemberwiseClone();
         }
     }
 }

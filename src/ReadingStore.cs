@@ -7,23 +7,23 @@ namespace LfCZo1
     /// Keeps the latest stream reading per reply kind for the form, and while recording writes
     /// each reading to the ".512" file as one text line: kind, timestamp, then the values.
     /// </summary>
-    public class LwAef50
+    public class ReadingStore
     {
-        public Dictionary<LLuCFD0, int[]> Latest = new Dictionary<LLuCFD0, int[]>();
+        public Dictionary<ReplyKind, int[]> Latest = new Dictionary<ReplyKind, int[]>();
         private StreamWriter file;
         private bool recording;
 
         /// <summary>
-        /// Iwsgn hands in its profile; the store does not need it.
+        /// Device hands in its profile; the store does not need it.
         /// </summary>
-        public LwAef50(LevyFf0 w)
+        public ReadingStore(LevyFf0 w)
         {
         }
 
         /// <summary>
         /// Stores a reading; returns true when it was also written to the recording file.
         /// </summary>
-        public bool bbZIC0(LLuCFD0 w, int x, int[] y)
+        public bool Store(ReplyKind w, int x, int[] y)
         {
             lock (this)
             {
@@ -37,7 +37,7 @@ namespace LfCZo1
             }
         }
 
-        public void So3QVQ0()
+        public void ClearReadings()
         {
             lock (this)
             {
@@ -46,13 +46,13 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Opens (creates) the recording file w; writing starts with L6woLB0(true).
+        /// Opens (creates) the recording file w; writing starts with SetRecording(true).
         /// </summary>
-        public bool SCc99M0(string w)
+        public bool OpenRecording(string w)
         {
             lock (this)
             {
-                L6woLB0(false);
+                SetRecording(false);
                 try
                 {
                     file = new StreamWriter(w);
@@ -68,7 +68,7 @@ namespace LfCZo1
         /// <summary>
         /// Starts or stops writing readings; stopping closes the file.
         /// </summary>
-        public void L6woLB0(bool w)
+        public void SetRecording(bool w)
         {
             lock (this)
             {
@@ -83,7 +83,7 @@ namespace LfCZo1
 
         internal class Ђ
         {
-            internal static LVDPVB[] Е(SG7KJE w)
+            internal static LVDPVB[] Е(FusionRoutineSetting w)
             {
                 return w.SwepTF0;
             }

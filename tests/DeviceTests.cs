@@ -8,12 +8,12 @@ using LfCZo1;
 using Xunit;
 
 /// <summary>
-/// The reply rules of Iwsgn, fed frames straight into its receive stream while a request waits.
+/// The reply rules of Device, fed frames straight into its receive stream while a request waits.
 /// </summary>
 [Collection("program")]
 public class IwsgnTests
 {
-    private class Probe : Iwsgn
+    private class Probe : Device
     {
         public Probe(LfCZo1.LfCZo1 form, LevyFf0 profile = null) : base(form, profile ?? new LevyFf0(), null, 1)
         {
@@ -21,8 +21,8 @@ public class IwsgnTests
 
         public void Receive(params byte[] bytes)
         {
-            Z8p9N.Write(bytes, 0, bytes.Length);
-            LFyl0v0();
+            Received.Write(bytes, 0, bytes.Length);
+            ParseFrames();
         }
     }
 
@@ -35,7 +35,7 @@ public class IwsgnTests
 
     private static byte[] Frame(byte kind, byte status)
     {
-        return new Probe(null).lyUCW0(new byte[] { kind, status }, 2);
+        return new Probe(null).Frame(new byte[] { kind, status }, 2);
     }
 
     [Theory]
@@ -46,7 +46,7 @@ public class IwsgnTests
     public async Task ReplyDecidesTheWait(byte kind, byte status, bool acknowledged)
     {
         Probe probe = new Probe(program.Form);
-        Task<bool> request = Task.Run(() => probe.T2XKY0());
+        Task<bool> request = Task.Run(() => probe.ClearErrors());
         Thread.Sleep(400);
         probe.Receive(Frame(kind, status));
         Assert.Equal(acknowledged, await request);
@@ -55,14 +55,14 @@ public class IwsgnTests
     [Fact]
     public void NoReplyTimesOut()
     {
-        Assert.False(new Probe(program.Form).T2XKY0());
+        Assert.False(new Probe(program.Form).ClearErrors());
     }
 
     [Fact]
     public async Task FrameSplitAcrossReadsAfterABadOneIsDecoded()
     {
         Probe probe = new Probe(program.Form);
-        Task<bool> request = Task.Run(() => probe.T2XKY0());
+        Task<bool> request = Task.Run(() => probe.ClearErrors());
         Thread.Sleep(400);
         byte[] bad = Frame(0x8F, 0);
         bad[3] ^= 0xFF;
@@ -87,24 +87,24 @@ public class IwsgnTests
     {
         LevyFf0 profile = new LevyFf0();
         profile.LeaJ3d0.LPNnVp0 = true;
-        profile.LCRTH20 = new S5aBOw0 { SmpIt0 = 5, LPNnVp0 = true };
+        profile.LCRTH20 = new AxisMapSetting { SmpIt0 = 5, LPNnVp0 = true };
         int master, slave;
         Assert.Equal(0, openpty(out master, out slave, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero));
         Probe probe = new Probe(program.Form, profile);
-        probe.dm = new SerialPort(Marshal.PtrToStringAnsi(ttyname(slave)));
-        probe.dm.Open();
-        probe.LW57mw0();
-        probe.dm.Close();
+        probe.Port = new SerialPort(Marshal.PtrToStringAnsi(ttyname(slave)));
+        probe.Port.Open();
+        probe.SetAxisMapDirection();
+        probe.Port.Close();
         byte[] sent = new byte[6];
         Assert.Equal(6, read(master, sent, 6));
-        Assert.Equal(probe.lyUCW0(new byte[] { 0x20, 5, 1, 0 }, 4), sent);
+        Assert.Equal(probe.Frame(new byte[] { 0x20, 5, 1, 0 }, 4), sent);
     }
 
     [Fact]
     public void QuaternionTurnsIntoItsRotation()
     {
         // A quarter turn about z takes the x axis to the y axis; the length does not matter.
-        float[] m = SGhO4B.RotationMatrix(0.5f, 0f, 0f, 0.5f);
+        float[] m = OrientationView.RotationMatrix(0.5f, 0f, 0f, 0.5f);
         Assert.Equal(new[] { 0f, 1f, 0f }, new[] { m[0], m[1], m[2] }, new Close());
         Assert.Equal(new[] { -1f, 0f, 0f }, new[] { m[4], m[5], m[6] }, new Close());
     }

@@ -1,9 +1,9 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// Fusion alignment (N0UyH0.LnRT6D0), sent by Iwsgn.lmAm4.
+    /// Fusion alignment (ImuSetting.LnRT6D0), sent by Device.SetGyroFilter.
     /// </summary>
-    public enum VLdwP
+    public enum FusionAlignment
     {
         Fydkp,
         Lo3AJH0,

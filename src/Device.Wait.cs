@@ -4,49 +4,49 @@ using System.Threading;
 
 namespace LfCZo1
 {
-    public partial class Iwsgn
+    public partial class Device
     {
         /// <summary>
-        /// Waits up to w milliseconds for the reply handlers in LFyl0v0 to move dp out of the
-        /// pending state that vxae3 set, then clears dn. True only when the request was
+        /// Waits up to w milliseconds for the reply handlers in ParseFrames to move ackState out of
+        /// the pending state that Send set, then clears awaitingAck. True only when the request was
         /// acknowledged; a Failed reply or the timeout gives false. x is passed false by every
         /// caller and changes nothing.
         /// </summary>
-        public bool L4JSN10(int w, bool x)
+        public bool WaitForAck(int w, bool x)
         {
             DateTime end = DateTime.Now.AddMilliseconds(w);
-            while (this.dn && this.dp == LefaAn0.xGsmP0 && DateTime.Now < end)
+            while (this.awaitingAck && this.ackState == AckState.Pending && DateTime.Now < end)
             {
                 Thread.Sleep(1);
             }
-            this.dn = false;
-            return this.dp == LefaAn0.lWfPv0;
+            this.awaitingAck = false;
+            return this.ackState == AckState.Acknowledged;
         }
 
         /// <summary>
-        /// Marks a synchronous reader as waiting (dr) and waits up to w milliseconds for Lc1SYw0 to
-        /// copy the reply into QqO2I0 and clear dr. On a timeout dr is cleared so a late reply is
-        /// dropped.
+        /// Marks a synchronous reader as waiting (awaitingReply) and waits up to w milliseconds for
+        /// CopyReply to copy the reply into Reply and clear awaitingReply. On a timeout
+        /// awaitingReply is cleared so a late reply is dropped.
         /// </summary>
-        public bool LSTSFN(int w)
+        public bool WaitForReply(int w)
         {
-            this.dr = true;
+            this.awaitingReply = true;
             DateTime end = DateTime.Now.AddMilliseconds(w);
-            while (this.dr && DateTime.Now < end)
+            while (this.awaitingReply && DateTime.Now < end)
             {
                 Thread.Sleep(1);
             }
-            if (!this.dr)
+            if (!this.awaitingReply)
             {
                 return true;
             }
-            this.dr = false;
+            this.awaitingReply = false;
             return false;
         }
 
         /// <summary>
         /// Mono's SerialPort never raises DataReceived, so under Mono this loop, on a thread of its
-        /// own, hands whatever reaches the open port to the same handler, ddyoH0.
+        /// own, hands whatever reaches the open port to the same handler, OnDataReceived.
         /// </summary>
         public void PollPort()
         {
@@ -54,10 +54,10 @@ namespace LfCZo1
             {
                 try
                 {
-                    SerialPort port = this.dm;
+                    SerialPort port = this.Port;
                     if (port.IsOpen && port.BytesToRead > 0)
                     {
-                        this.ddyoH0(port, null);
+                        this.OnDataReceived(port, null);
                         continue;
                     }
                 }
