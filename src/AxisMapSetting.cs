@@ -9,13 +9,13 @@ namespace LfCZo1
         public bool LTqIbt;
         public LedSetting LSp1In0 = new LedSetting();
 
-        public AxisMapSetting LSuqDB0()
+        public AxisMapSetting Clone()
         {
             // The nested LedSetting is cloned separately so the copy does not share it.
             AxisMapSetting clone = (AxisMapSetting) this.MemberwiseClone();
             if (this.LSp1In0 != null)
             {
-                clone.LSp1In0 = this.LSp1In0.LSuqDB0();
+                clone.LSp1In0 = this.LSp1In0.Clone();
             }
             return clone;
         }

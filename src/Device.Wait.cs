@@ -7,14 +7,14 @@ namespace LfCZo1
     public partial class Device
     {
         /// <summary>
-        /// Waits up to w milliseconds for the reply handlers in ParseFrames to move ackState out of
-        /// the pending state that Send set, then clears awaitingAck. True only when the request was
-        /// acknowledged; a Failed reply or the timeout gives false. x is passed false by every
-        /// caller and changes nothing.
+        /// Waits up to timeout milliseconds for the reply handlers in ParseFrames to move ackState
+        /// out of the pending state that Send set, then clears awaitingAck. True only when the
+        /// request was acknowledged; a Failed reply or the timeout gives false. x is passed false
+        /// by every caller and changes nothing.
         /// </summary>
-        public bool WaitForAck(int w, bool x)
+        public bool WaitForAck(int timeout, bool x)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(w);
+            DateTime end = DateTime.Now.AddMilliseconds(timeout);
             while (this.awaitingAck && this.ackState == AckState.Pending && DateTime.Now < end)
             {
                 Thread.Sleep(1);
@@ -24,14 +24,14 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Marks a synchronous reader as waiting (awaitingReply) and waits up to w milliseconds for
-        /// CopyReply to copy the reply into Reply and clear awaitingReply. On a timeout
-        /// awaitingReply is cleared so a late reply is dropped.
+        /// Marks a synchronous reader as waiting (awaitingReply) and waits up to timeout
+        /// milliseconds for CopyReply to copy the reply into Reply and clear awaitingReply. On a
+        /// timeout awaitingReply is cleared so a late reply is dropped.
         /// </summary>
-        public bool WaitForReply(int w)
+        public bool WaitForReply(int timeout)
         {
             this.awaitingReply = true;
-            DateTime end = DateTime.Now.AddMilliseconds(w);
+            DateTime end = DateTime.Now.AddMilliseconds(timeout);
             while (this.awaitingReply && DateTime.Now < end)
             {
                 Thread.Sleep(1);

@@ -36,17 +36,17 @@ namespace LfCZo1
         private System.Collections.Generic.Dictionary<string, RequestEntry> requests = new System.Collections.Generic.Dictionary<string, RequestEntry>();
         private System.Collections.Generic.Dictionary<byte, ReplyEntry> replies = new System.Collections.Generic.Dictionary<byte, ReplyEntry>();
 
-        public Device(LfCZo1 w, LevyFf0 x, OrientationView y, int z)
+        public Device(LfCZo1 form, LevyFf0 profile, OrientationView orientationView, int group)
         {
-            MainForm = w;
-            Readings = new ReadingStore(x);
-            Profile = x;
-            view = y;
+            MainForm = form;
+            Readings = new ReadingStore(profile);
+            Profile = profile;
+            view = orientationView;
             awaitingAck = false;
             awaitingReply = false;
             BuildRequestTable();
             BuildReplyTable();
-            viewGroup = z;
+            viewGroup = group;
         }
 
         /// <summary>
@@ -871,7 +871,7 @@ namespace LfCZo1
                 {
                     // This is the payload length for this id from the response table. The checksum
                     // sits at start + length + 2.
-                    int length = (int)Device.Ο.ux(this.replies[id]);
+                    int length = Device.Ο.ux(this.replies[id]);
                     // The frame is not complete yet, so return and keep the buffered bytes.
                     // Example: for a payload length of 1 starting at index 0, the checksum is at
                     // index 3, so at least 4 bytes must be buffered.
@@ -1037,14 +1037,14 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Returns the index of the first header byte (Header) in w, or -1 if there is none. It
+        /// Returns the index of the first header byte (Header) in frame, or -1 if there is none. It
         /// scans from index 0 every time, which is why rejected headers are zeroed first.
         /// </summary>
-        private int FindHeader(byte[] w)
+        private int FindHeader(byte[] frame)
         {
-            for (int i = 0x0; i < w.Length; i++)
+            for (int i = 0x0; i < frame.Length; i++)
             {
-                if (w[i] == Device.Ο.sc(this))
+                if (frame[i] == Device.Ο.sc(this))
                 {
                     return i;
                 }
@@ -1053,17 +1053,17 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Copies x payload bytes (from frame offset 2) into Reply. This happens only while
+        /// Copies length payload bytes (from frame offset 2) into Reply. This happens only while
         /// awaitingReply is set, meaning a caller is waiting for this reply. Clearing awaitingReply
         /// marks the reply as delivered. A reply that arrives when nobody is waiting is dropped.
         /// </summary>
-        private void CopyReply(byte[] w, int x)
+        private void CopyReply(byte[] frame, int length)
         {
             if (Device.Ο.sd(this))
             {
-                for (int i = 0x0; i < x; i++)
+                for (int i = 0x0; i < length; i++)
                 {
-                    this.Reply[i] = w[i + 0x2];
+                    this.Reply[i] = frame[i + 0x2];
                 }
                 this.awaitingReply = false;
             }
@@ -1073,16 +1073,16 @@ namespace LfCZo1
         /// Decodes six 24-bit little-endian signed values that follow the 32-bit timestamp at
         /// offset 2. Value i takes bytes 6 + 3i to 8 + 3i.
         /// </summary>
-        private void DecodeSixValues(byte[] w)
+        private void DecodeSixValues(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[6];
             for (int i = 0x0; i < 6; i++)
             {
                 byte[] raw = new byte[4];
                 for (int j = 0x0; j < 3; j++)
                 {
-                    raw[j] = w[6 + i * 3 + j];
+                    raw[j] = frame[6 + i * 3 + j];
                 }
                 // Sign-extends from 24 to 32 bits. If the top bit of the high byte is set, the
                 // fourth byte is filled with 0xFF. Example: 00 00 80 gives -8388608, and FF FF FF
@@ -1104,16 +1104,16 @@ namespace LfCZo1
         /// Decodes a frame with four 16-bit signed values at offsets 6 to 13, followed by six
         /// 24-bit signed values at offsets 14 to 31. All of them go into values[0..9].
         /// </summary>
-        private void DecodeQuaternion(byte[] w)
+        private void DecodeQuaternion(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[10];
             for (int i = 0x0; i < 4; i++)
             {
                 byte[] raw = new byte[4];
                 for (int j = 0x0; j < 2; j++)
                 {
-                    raw[j] = w[6 + i * 2 + j];
+                    raw[j] = frame[6 + i * 2 + j];
                 }
                 // Sign-extends from 16 to 32 bits. Example: bytes 00 80 give -32768.
                 if ((raw[1] & 128) != 0)
@@ -1128,7 +1128,7 @@ namespace LfCZo1
                 byte[] raw = new byte[4];
                 for (int l = 0x0; l < 3; l++)
                 {
-                    raw[l] = w[14 + k * 3 + l];
+                    raw[l] = frame[14 + k * 3 + l];
                 }
                 if ((raw[2] & 128) != 0)
                 {
@@ -1140,17 +1140,17 @@ namespace LfCZo1
             // in view, depending on viewGroup. Example: a raw value of 5000 becomes 0.5f.
             if (this.viewGroup == 1)
             {
-                this.view.QuaternionW = (float)values[0] / 10000f;
-                this.view.QuaternionX = (float)values[1] / 10000f;
-                this.view.QuaternionY = (float)values[2] / 10000f;
-                this.view.QuaternionZ = (float)values[3] / 10000f;
+                this.view.QuaternionW = values[0] / 10000f;
+                this.view.QuaternionX = values[1] / 10000f;
+                this.view.QuaternionY = values[2] / 10000f;
+                this.view.QuaternionZ = values[3] / 10000f;
             }
             else
             {
-                this.view.SecondW = (float)values[0] / 10000f;
-                this.view.SecondX = (float)values[1] / 10000f;
-                this.view.SecondY = (float)values[2] / 10000f;
-                this.view.SecondZ = (float)values[3] / 10000f;
+                this.view.SecondW = values[0] / 10000f;
+                this.view.SecondX = values[1] / 10000f;
+                this.view.SecondY = values[2] / 10000f;
+                this.view.SecondZ = values[3] / 10000f;
             }
             // The log line is written while holding view.Sync, so it reads a consistent set of view
             // fields. Logging happens only when viewGroup is 1.
@@ -1176,11 +1176,11 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Opens (or reopens) the log file w in append mode with ASCII encoding. Any previous
+        /// Opens (or reopens) the log file path in append mode with ASCII encoding. Any previous
         /// writer is closed first. If the open fails, log is left null and the method returns
         /// false.
         /// </summary>
-        public bool StartLog(string w)
+        public bool StartLog(string path)
         {
             if (this.log != null)
             {
@@ -1188,7 +1188,7 @@ namespace LfCZo1
             }
             try
             {
-                this.log = new System.IO.StreamWriter(w, true, Device.Ο.vd());
+                this.log = new System.IO.StreamWriter(path, true, Device.Ο.vd());
             }
             catch (Exception)
             {
@@ -1208,18 +1208,18 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Writes one space-separated log line: the timestamp w, then nine readings from view.
+        /// Writes one space-separated log line: the timestamp, then nine readings from view.
         /// Negative-capable columns use a leading space for positives so the columns stay aligned.
         /// Any write error, including log being null, is swallowed and reported only through the
         /// false return.
         /// </summary>
-        private bool WriteLogLine(int w)
+        private bool WriteLogLine(int timestamp)
         {
             try
             {
                 Device.Ο.vl(Device.Ο.sv(this), Device.Ο.Е("{0} {1:0.############} {2: 0.############;-0.############} {3: 0.############;-0.############} {4: 0.############;-0.############} {5:0.############} {6:0.############} {7: 0.############;-0.############} {8:0.############} {9:0.############}\t#[337:0.############:0.############:0.############]", new object[]
                 {
-                    w,
+                    timestamp,
                     Device.Ο.yx(Device.Ο.sw(this)),
                     Device.Ο.yy(Device.Ο.sx(this)),
                     Device.Ο.yz(Device.Ο.sy(this)),
@@ -1242,16 +1242,16 @@ namespace LfCZo1
         /// <summary>
         /// Three 24-bit signed values at offsets 6 to 14, decoded like DecodeSixValues.
         /// </summary>
-        private void DecodeThreeValues(byte[] w)
+        private void DecodeThreeValues(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[3];
             for (int i = 0x0; i < 3; i++)
             {
                 byte[] raw = new byte[4];
                 for (int j = 0x0; j < 3; j++)
                 {
-                    raw[j] = w[6 + i * 3 + j];
+                    raw[j] = frame[6 + i * 3 + j];
                 }
                 if ((raw[2] & 128) != 0)
                 {
@@ -1269,21 +1269,21 @@ namespace LfCZo1
         /// <summary>
         /// One 24-bit signed value at offsets 6 to 8, then a 16-bit signed value at offset 9.
         /// </summary>
-        private void DecodeValueAndShort(byte[] w)
+        private void DecodeValueAndShort(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[2];
             byte[] raw = new byte[4];
             for (int i = 0x0; i < 3; i++)
             {
-                raw[i] = w[6 + i];
+                raw[i] = frame[6 + i];
             }
             if ((raw[2] & 128) != 0)
             {
                 raw[3] = byte.MaxValue;
             }
             values[0x0] = BitConverter.ToInt32(raw, 0x0);
-            values[1] = (int)BitConverter.ToInt16(w, 9);
+            values[1] = BitConverter.ToInt16(frame, 9);
             Device.Ο.Е(this.Readings, ReplyKind.Lvs3hb0, timestamp, values);
             if (Device.Ο.rx(this) != null)
             {
@@ -1294,12 +1294,12 @@ namespace LfCZo1
         /// <summary>
         /// One 16-bit signed value at offset 6 and one unsigned byte at offset 8.
         /// </summary>
-        private void DecodeShortAndByte(byte[] w)
+        private void DecodeShortAndByte(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[2];
-            values[0] = (int)BitConverter.ToInt16(w, 6);
-            values[1] = (int)w[8];
+            values[0] = BitConverter.ToInt16(frame, 6);
+            values[1] = frame[8];
             Device.Ο.Е(this.Readings, ReplyKind.aq9kS, timestamp, values);
             if (Device.Ο.rx(this) != null)
             {
@@ -1312,20 +1312,20 @@ namespace LfCZo1
         /// 0x05 gives 1, 0, 1, 0. Two 16-bit signed values at offsets 7 and 9 go to values[4] and
         /// values[5].
         /// </summary>
-        private void DecodeBitsAndShorts(byte[] w)
+        private void DecodeBitsAndShorts(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[6];
-            byte bits = w[6];
+            byte bits = frame[6];
             for (int i = 0x0; i < 4; i++)
             {
-                values[i] = (int)(bits & 1);
+                values[i] = bits & 1;
                 bits /= 2;
             }
             // j steps by 2 to follow the byte offset, so j / 2 + 4 lands on indices 4 and 5.
             for (int j = 0x0; j < 4; j += 0x2)
             {
-                values[j / 2 + 4] = (int)BitConverter.ToInt16(w, 7 + j);
+                values[j / 2 + 4] = BitConverter.ToInt16(frame, 7 + j);
             }
             Device.Ο.Е(this.Readings, ReplyKind.eYhPB0, timestamp, values);
             if (Device.Ο.rx(this) != null)
@@ -1338,17 +1338,17 @@ namespace LfCZo1
         /// The low four bits of byte 6 are unpacked as in DecodeBitsAndShorts, followed by one
         /// unsigned byte at offset 7.
         /// </summary>
-        private void DecodeBitsAndByte(byte[] w)
+        private void DecodeBitsAndByte(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[5];
-            byte bits = w[6];
+            byte bits = frame[6];
             for (int i = 0x0; i < 4; i++)
             {
-                values[i] = (int)(bits & 1);
+                values[i] = bits & 1;
                 bits /= 2;
             }
-            values[0x4] = (int)w[7];
+            values[0x4] = frame[7];
             Device.Ο.Е(this.Readings, ReplyKind.OiwOs0, timestamp, values);
             if (Device.Ο.rx(this) != null)
             {
@@ -1359,14 +1359,14 @@ namespace LfCZo1
         /// <summary>
         /// One byte at offset 6 followed by eight bytes at offsets 7 to 14, all unsigned.
         /// </summary>
-        private void DecodeNineBytes(byte[] w)
+        private void DecodeNineBytes(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[9];
-            values[0] = (int)w[6];
+            values[0] = frame[6];
             for (int i = 0x0; i < 8; i++)
             {
-                values[1 + i] = (int)w[7 + i];
+                values[1 + i] = frame[7 + i];
             }
             Device.Ο.Е(this.Readings, ReplyKind.LQ0p7j0, timestamp, values);
             if (Device.Ο.rx(this) != null)
@@ -1378,14 +1378,14 @@ namespace LfCZo1
         /// <summary>
         /// One byte at offset 6 followed by sixteen bytes at offsets 7 to 22, all unsigned.
         /// </summary>
-        private void DecodeSeventeenBytes(byte[] w)
+        private void DecodeSeventeenBytes(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[17];
-            values[0x0] = (int)w[6];
+            values[0x0] = frame[6];
             for (int i = 0x0; i < 16; i++)
             {
-                values[1 + i] = (int)w[7 + i];
+                values[1 + i] = frame[7 + i];
             }
             Device.Ο.Е(this.Readings, ReplyKind.LGSTRz0, timestamp, values);
             if (Device.Ο.rx(this) != null)
@@ -1398,16 +1398,16 @@ namespace LfCZo1
         /// Four 16-bit signed values at offsets 6 to 13, sign-extended the same way as in
         /// DecodeQuaternion.
         /// </summary>
-        private void DecodeFourShorts(byte[] w)
+        private void DecodeFourShorts(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[4];
             for (int i = 0x0; i < 4; i++)
             {
                 byte[] raw = new byte[4];
                 for (int j = 0x0; j < 2; j++)
                 {
-                    raw[j] = w[6 + i * 2 + j];
+                    raw[j] = frame[6 + i * 2 + j];
                 }
                 if ((raw[1] & 128) != 0)
                 {
@@ -1423,11 +1423,11 @@ namespace LfCZo1
             }
         }
 
-        private void DecodeOneByte(byte[] w)
+        private void DecodeOneByte(byte[] frame)
         {
-            int timestamp = BitConverter.ToInt32(w, 0x2);
+            int timestamp = BitConverter.ToInt32(frame, 0x2);
             int[] values = new int[1];
-            values[0x0] = (int)w[6];
+            values[0x0] = frame[6];
             Device.Ο.Е(this.Readings, ReplyKind.jm9rF, timestamp, values);
             if (Device.Ο.rx(this) != null)
             {
@@ -1435,16 +1435,16 @@ namespace LfCZo1
             }
         }
 
-        private void IgnoreFrame(byte[] w)
+        private void IgnoreFrame(byte[] frame)
         {
         }
 
         /// <summary>
         /// The single status byte sits at offset 2, right after the id.
         /// </summary>
-        private void DecodeStatus(byte[] w)
+        private void DecodeStatus(byte[] frame)
         {
-            int value = (int)w[0x2];
+            int value = frame[0x2];
             if (Device.Ο.rx(this) != null)
             {
                 Device.Ο.Е(this.MainForm, this.Profile, value);
@@ -1476,10 +1476,10 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Writes x bytes if the port is open. It returns false only for a closed port. A write
+        /// Writes count bytes if the port is open. It returns false only for a closed port. A write
         /// exception shows a message box and still returns true.
         /// </summary>
-        public bool WritePort(byte[] w, int x)
+        public bool WritePort(byte[] bytes, int count)
         {
             if (!Device.Ο.uf(Device.Ο.rv(this)))
             {
@@ -1487,7 +1487,7 @@ namespace LfCZo1
             }
             try
             {
-                Device.Ο.xw(Device.Ο.rv(this), w, 0, x);
+                Device.Ο.xw(Device.Ο.rv(this), bytes, 0, count);
             }
             catch (Exception ex)
             {
@@ -1534,15 +1534,15 @@ namespace LfCZo1
         /// <summary>
         /// Arguments above 20 (0x14) are refused locally and never sent.
         /// </summary>
-        public bool RequestStatus(byte w)
+        public bool RequestStatus(byte argument)
         {
-            if (w > 0x14)
+            if (argument > 0x14)
             {
                 return false;
             }
             byte[] request = new byte[0x2];
             request[0x0] = Device.Ο.Е(this.requests["STATUS_REQ"]);
-            request[0x1] = w;
+            request[0x1] = argument;
             Device.Ο.wa(this, request, true);
             this.awaitingAck = true;
             bool answered = Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
@@ -1878,8 +1878,8 @@ namespace LfCZo1
         {
             byte[] filterRequest = new byte[0x2];
             filterRequest[0x0] = Device.Ο.Е(this.requests["SET_GYRO_PFILTER_REQ"]);
-            GyroFilter fMPf = Device.Ο.aab(LevyFf0.j.Е(Device.Ο.rw(this)));
-            switch (fMPf)
+            GyroFilter filter = Device.Ο.aab(LevyFf0.j.Е(Device.Ο.rw(this)));
+            switch (filter)
             {
                 case GyroFilter.LfPYam:
                 {
@@ -2075,24 +2075,24 @@ namespace LfCZo1
         /// <summary>
         /// Frames a payload for sending as [header][payload...][checksum]. The header is Header
         /// (154, 0x9A). The checksum is that header XORed with every payload byte. The result is
-        /// always x + 2 bytes long. Example: payload {0x28, 0x00} gives 0x9A ^ 0x28 ^ 0x00 = 0xB2,
-        /// so the output is {0x9A, 0x28, 0x00, 0xB2}.
+        /// always length + 2 bytes long. Example: payload {0x28, 0x00} gives 0x9A ^ 0x28 ^ 0x00 =
+        /// 0xB2, so the output is {0x9A, 0x28, 0x00, 0xB2}.
         /// </summary>
-        public byte[] Frame(byte[] w, int x)
+        public byte[] Frame(byte[] payload, int length)
         {
-            byte[] array = new byte[x + 0x2];
+            byte[] array = new byte[length + 0x2];
             array[0x0] = this.Header;
             // The XOR is seeded with the header byte, so the header is covered by the checksum.
             // ParseFrames checks incoming frames the same way.
-            byte b = array[0x0];
-            // Only the first x bytes of w are framed. Callers pass w.Length, so any trailing zero
-            // bytes in the request array are sent as payload.
-            for (int i = 0x0; i < x; i++)
+            byte checksum = array[0x0];
+            // Only the first length bytes of payload are framed. Callers pass payload.Length, so
+            // any trailing zero bytes in the request array are sent as payload.
+            for (int i = 0x0; i < length; i++)
             {
-                array[i + 0x1] = w[i];
-                b ^= w[i];
+                array[i + 0x1] = payload[i];
+                checksum ^= payload[i];
             }
-            array[x + 0x1] = b;
+            array[length + 0x1] = checksum;
             return array;
         }
 
@@ -2116,7 +2116,7 @@ namespace LfCZo1
         /// Synchronous reads like this one send without marking awaitingAck and rely on
         /// WaitForReply to wait. The answer is read from Reply, which CopyReply fills.
         /// </summary>
-        public bool ReadRegister(ref int w)
+        public bool ReadRegister(ref int value)
         {
             byte[] request = new byte[0x2];
             request[0x0] = Device.Ο.Е(this.requests["READ_REGISTER_REQ"]);
@@ -2125,11 +2125,11 @@ namespace LfCZo1
             {
                 return false;
             }
-            w = (int)this.Reply[0x0];
+            value = this.Reply[0x0];
             return true;
         }
 
-        public bool GetOrientation(ref int w, ref int x)
+        public bool GetOrientation(ref int kind, ref int value)
         {
             byte[] request = new byte[0x2];
             request[0x0] = Device.Ο.Е(this.requests["GET_ORIENTATION_REQ"]);
@@ -2138,48 +2138,48 @@ namespace LfCZo1
             {
                 return false;
             }
-            w = (int)this.Reply[0x0];
+            kind = this.Reply[0x0];
             // The reply layout is one byte, then a 32-bit little-endian value at offset 1.
-            x = BitConverter.ToInt32(this.Reply, 0x1);
+            value = BitConverter.ToInt32(this.Reply, 0x1);
             return true;
         }
 
         /// <summary>
         /// Unpacks the reply held in Reply: six bytes, a 16-bit value at offset 6, a 32-bit value
         /// at offset 8, five bytes at offset 12, and seven flag bytes at offset 17. A nonzero flag
-        /// byte means true. The arrays inside x must already be at least 5 and 7 long.
+        /// byte means true. The arrays inside reply must already be at least 5 and 7 long.
         /// </summary>
-        public bool GetErrors(int w, ref ErrorsAndAngles x)
+        public bool GetErrors(int argument, ref ErrorsAndAngles reply)
         {
             byte[] request = new byte[0x2];
             request[0x0] = Device.Ο.Е(this.requests["GET_INST_ERRORS_REQ"]);
-            request[0x1] = (byte)w;
+            request[0x1] = (byte)argument;
             Device.Ο.wz(this, request, false);
             if (!this.WaitForReply(Device.Ο.uj(Device.Ο.rx(this))))
             {
                 return false;
             }
-            x.hcNdg = this.Reply[0x0];
-            x.cDeEo0 = this.Reply[0x1];
-            x.EGukV = this.Reply[0x2];
-            x.LOYDMP0 = this.Reply[0x3];
-            x.F0E4a = this.Reply[0x4];
-            x.LToDNO0 = this.Reply[0x5];
-            x.SozyC50 = BitConverter.ToInt16(this.Reply, 0x6);
-            x.La29CY = BitConverter.ToInt32(this.Reply, 0x8);
+            reply.hcNdg = this.Reply[0x0];
+            reply.cDeEo0 = this.Reply[0x1];
+            reply.EGukV = this.Reply[0x2];
+            reply.LOYDMP0 = this.Reply[0x3];
+            reply.F0E4a = this.Reply[0x4];
+            reply.LToDNO0 = this.Reply[0x5];
+            reply.SozyC50 = BitConverter.ToInt16(this.Reply, 0x6);
+            reply.La29CY = BitConverter.ToInt32(this.Reply, 0x8);
             for (int i = 0x0; i < 0x5; i++)
             {
-                Device.Ο.Е(x)[i] = this.Reply[0xC + i];
+                Device.Ο.Е(reply)[i] = this.Reply[0xC + i];
             }
             for (int j = 0x0; j < 0x7; j++)
             {
                 if (this.Reply[0x11 + j] == 0x00)
                 {
-                    Device.Ο.aba(x)[j] = false;
+                    Device.Ο.aba(reply)[j] = false;
                 }
                 else
                 {
-                    Device.Ο.aba(x)[j] = true;
+                    Device.Ο.aba(reply)[j] = true;
                 }
             }
             return true;
@@ -2187,45 +2187,45 @@ namespace LfCZo1
 
         /// <summary>
         /// This has the same header layout as GetErrors but carries seven bytes at offset 12, nine
-        /// flags at offset 19 and four bytes at offset 28. The arrays in x need at least 7, 9 and 4
-        /// elements.
+        /// flags at offset 19 and four bytes at offset 28. The arrays in reply need at least 7, 9
+        /// and 4 elements.
         /// </summary>
-        public bool GetEulerAngles(int w, ref ErrorsAndAngles x)
+        public bool GetEulerAngles(int argument, ref ErrorsAndAngles reply)
         {
             byte[] request = new byte[0x2];
             request[0x0] = Device.Ο.Е(this.requests["GET_EULER_ANGLES_STREAM"]);
-            request[0x1] = (byte)w;
+            request[0x1] = (byte)argument;
             Device.Ο.xa(this, request, false);
             if (!this.WaitForReply(Device.Ο.uj(Device.Ο.rx(this))))
             {
                 return false;
             }
-            x.hcNdg = this.Reply[0x0];
-            x.cDeEo0 = this.Reply[0x1];
-            x.EGukV = this.Reply[0x2];
-            x.LOYDMP0 = this.Reply[0x3];
-            x.F0E4a = this.Reply[0x4];
-            x.LToDNO0 = this.Reply[0x5];
-            x.SozyC50 = BitConverter.ToInt16(this.Reply, 0x6);
-            x.La29CY = BitConverter.ToInt32(this.Reply, 0x8);
+            reply.hcNdg = this.Reply[0x0];
+            reply.cDeEo0 = this.Reply[0x1];
+            reply.EGukV = this.Reply[0x2];
+            reply.LOYDMP0 = this.Reply[0x3];
+            reply.F0E4a = this.Reply[0x4];
+            reply.LToDNO0 = this.Reply[0x5];
+            reply.SozyC50 = BitConverter.ToInt16(this.Reply, 0x6);
+            reply.La29CY = BitConverter.ToInt32(this.Reply, 0x8);
             for (int i = 0x0; i < 0x7; i++)
             {
-                Device.Ο.Е(x)[i] = this.Reply[0xC + i];
+                Device.Ο.Е(reply)[i] = this.Reply[0xC + i];
             }
             for (int j = 0x0; j < 0x9; j++)
             {
                 if (this.Reply[0x13 + j] == 0x00)
                 {
-                    Device.Ο.aba(x)[j] = false;
+                    Device.Ο.aba(reply)[j] = false;
                 }
                 else
                 {
-                    Device.Ο.aba(x)[j] = true;
+                    Device.Ο.aba(reply)[j] = true;
                 }
             }
             for (int k = 0x0; k < 0x4; k++)
             {
-                Device.Ο.abb(x)[k] = this.Reply[0x1C + k];
+                Device.Ο.abb(reply)[k] = this.Reply[0x1C + k];
             }
             return true;
         }
@@ -2234,11 +2234,11 @@ namespace LfCZo1
         /// Resets the reading store and clears StreamEnabled before sending, so the flag is set
         /// only by a reply to this request. It does not wait for that reply.
         /// </summary>
-        public void EnableStream(int w)
+        public void EnableStream(int argument)
         {
             byte[] request = new byte[0x2];
             request[0x0] = Device.Ο.Е(this.requests["ENABLE_DATA_STREAM_REQ"]);
-            request[0x1] = (byte)w;
+            request[0x1] = (byte)argument;
             Device.Ο.ur(Device.Ο.sf(this));
             this.StreamEnabled = false;
             Device.Ο.xb(this, request, false);
@@ -2256,20 +2256,20 @@ namespace LfCZo1
         /// <summary>
         /// Every send first discards pending port bytes and the local receive stream, so a stale or
         /// partial frame cannot be matched to this request. The 50 ms pauses let the port settle
-        /// between steps. When x is true, ackState is set to the pending state that a reply handler
-        /// later overwrites.
+        /// between steps. When awaitAck is true, ackState is set to the pending state that a reply
+        /// handler later overwrites.
         /// </summary>
-        private void Send(byte[] w, bool x)
+        private void Send(byte[] request, bool awaitAck)
         {
             this.DiscardPortBuffers();
             Device.Ο.zq(50);
             this.ClearReceived();
             Device.Ο.zr(50);
-            if (x)
+            if (awaitAck)
             {
                 this.ackState = AckState.Pending;
             }
-            byte[] packet = Device.Ο.xu(this, w, w.Length);
+            byte[] packet = Device.Ο.xu(this, request, request.Length);
             Device.Ο.xv(this, packet, packet.Length);
         }
 
@@ -2277,14 +2277,14 @@ namespace LfCZo1
         /// Picks the first free file name of the form "w.512", then "w.512 (1)", "w.512 (2)" and so
         /// on. It gives up and returns false after 1000 (0x3E8) candidates.
         /// </summary>
-        public bool OpenRecording(string w)
+        public bool OpenRecording(string path)
         {
-            string text = Device.Ο.Е("{0}.512", (object)w);
+            string text = Device.Ο.Е("{0}.512", (object)path);
             int num = 0x0;
             while (Device.Ο.Е(text))
             {
                 num++;
-                text = Device.Ο.vq("{0}.512 ({1:0})", w, num);
+                text = Device.Ο.vq("{0}.512 ({1:0})", path, num);
                 if (num == 0x3E8)
                 {
                     return false;
@@ -2294,9 +2294,9 @@ namespace LfCZo1
             return true;
         }
 
-        public void SetRecording(bool w)
+        public void SetRecording(bool recording)
         {
-            Device.Ο.Е(Device.Ο.sf(this), w);
+            Device.Ο.Е(Device.Ο.sf(this), recording);
         }
 
         /// <summary>
@@ -2304,14 +2304,14 @@ namespace LfCZo1
         /// ParseFrames runs there. Only the bytes actually read are appended, because Read may
         /// return fewer than BytesToRead.
         /// </summary>
-        private void OnDataReceived(object w, System.IO.Ports.SerialDataReceivedEventArgs x)
+        private void OnDataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            int available = Device.Ο.us((SerialPort)w);
+            int available = Device.Ο.us((SerialPort)sender);
             byte[] data = new byte[available];
             int read = 0x0;
             try
             {
-                read = Device.Ο.xx((SerialPort)w, data, 0x0, available);
+                read = Device.Ο.xx((SerialPort)sender, data, 0x0, available);
                 // A zero-length read adds nothing, so parsing is skipped.
                 if (read == 0x0)
                 {
@@ -2330,9 +2330,9 @@ namespace LfCZo1
         /// Any ErrorReceived event, such as a framing or overrun error, is shown to the user. It is
         /// not otherwise handled.
         /// </summary>
-        private void OnErrorReceived(object w, System.IO.Ports.SerialErrorReceivedEventArgs x)
+        private void OnErrorReceived(object sender, System.IO.Ports.SerialErrorReceivedEventArgs e)
         {
-            Device.Ο.vv(Device.Ο.vs("Invalid communication port: {0}\n{1} \n please make sure only the comm port used with your unit is listed, not those of other devices.", Device.Ο.Е(Device.Ο.rw(this)), Device.Ο.uv(x)), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            Device.Ο.vv(Device.Ο.vs("Invalid communication port: {0}\n{1} \n please make sure only the comm port used with your unit is listed, not those of other devices.", Device.Ο.Е(Device.Ο.rw(this)), Device.Ο.uv(e)), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace LfCZo1
         /// </summary>
         public LVDPVB[] SwepTF0 = new LVDPVB[4];
 
-        public FusionRoutineSetting LSuqDB0()
+        public FusionRoutineSetting Clone()
         {
             return (FusionRoutineSetting) this.MemberwiseClone();
         }

@@ -16,7 +16,7 @@ namespace LfCZo1
         public GyroFilter SSTHAt = GyroFilter.LfPYaI;
         public FusionAlignment LnRT6D0 = FusionAlignment.LiDeSS;
 
-        public ImuSetting LSuqDB0()
+        public ImuSetting Clone()
         {
             return (ImuSetting) this.MemberwiseClone();
         }

@@ -29,12 +29,12 @@ namespace LfCZo1
         /// <summary>
         /// Shallow copy is enough here because every field is a string or bool.
         /// </summary>
-        public LI8Qv1 LSuqDB0()
+        public LI8Qv1 Clone()
         {
             return (LI8Qv1) this.MemberwiseClone();
         }
 
-        public bool gkAgs0(string path)
+        public bool Load(string path)
         {
             try
             {
@@ -44,9 +44,7 @@ namespace LfCZo1
                 using (XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(LI8Qv1));
-                    // This instance is discarded at once; the deserialized object replaces it.
-                    LI8Qv1 objectToDeserialize = new LI8Qv1();
-                    objectToDeserialize = (LI8Qv1) serializer.Deserialize(reader);
+                    LI8Qv1 objectToDeserialize = (LI8Qv1) serializer.Deserialize(reader);
                     // Fields are copied onto this instance so existing references to it see the
                     // loaded values.
                     this.W32mv = objectToDeserialize.W32mv;
@@ -65,7 +63,7 @@ namespace LfCZo1
             return true;
         }
 
-        public bool B7hUu0(string path)
+        public bool Save(string path)
         {
             try
             {

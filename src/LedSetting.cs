@@ -11,7 +11,7 @@ namespace LfCZo1
         /// </summary>
         public byte[] Sbb66Y = new byte[8];
 
-        public LedSetting LSuqDB0()
+        public LedSetting Clone()
         {
             return (LedSetting) this.MemberwiseClone();
         }

@@ -26,38 +26,38 @@ namespace LfCZo1
         /// <summary>
         /// Deep copy: each nested object is cloned so edits to the copy never reach the original.
         /// </summary>
-        public LevyFf0 LSuqDB0()
+        public LevyFf0 Clone()
         {
             LevyFf0 clone = (LevyFf0) this.MemberwiseClone();
             // Null members stay null in the clone, because MemberwiseClone already copied the null
             // reference.
             if (this.SLDu41 != null)
             {
-                clone.SLDu41 = this.SLDu41.LSuqDB0();
+                clone.SLDu41 = this.SLDu41.Clone();
             }
             if (this.LToD130 != null)
             {
-                clone.LToD130 = this.LToD130.LSuqDB0();
+                clone.LToD130 = this.LToD130.Clone();
             }
             if (this.LeaJ3d0 != null)
             {
-                clone.LeaJ3d0 = this.LeaJ3d0.LSuqDB0();
+                clone.LeaJ3d0 = this.LeaJ3d0.Clone();
             }
             if (this.UFf6p != null)
             {
-                clone.UFf6p = this.UFf6p.LSuqDB0();
+                clone.UFf6p = this.UFf6p.Clone();
             }
             if (this.LA6T3o0 != null)
             {
-                clone.LA6T3o0 = this.LA6T3o0.LSuqDB0();
+                clone.LA6T3o0 = this.LA6T3o0.Clone();
             }
             if (this.LXEiAD != null)
             {
-                clone.LXEiAD = this.LXEiAD.LSuqDB0();
+                clone.LXEiAD = this.LXEiAD.Clone();
             }
             if (this.LCRTH20 != null)
             {
-                clone.LCRTH20 = this.LCRTH20.LSuqDB0();
+                clone.LCRTH20 = this.LCRTH20.Clone();
             }
             return clone;
         }

@@ -26,13 +26,14 @@ namespace LfCZo1
         {
             this.InitializeComponent();
             Directory.CreateDirectory(folder);
-            if (!this.settings.gkAgs0(settingsPath))
+            if (!this.settings.Load(settingsPath))
             {
                 this.settings.W32mv = "127.0.0.1";
             }
             this.LoadProfiles();
             this.portName.Text = this.profile.Lyxf1t;
-            // The GLUT main loop never returns, so the view gets a thread with its own message loop.
+            // The GLUT main loop never returns, so the view gets a thread with its own message
+            // loop.
             ManualResetEvent created = new ManualResetEvent(false);
             Thread viewThread = new Thread(delegate ()
             {
@@ -142,11 +143,11 @@ namespace LfCZo1
         /// <summary>
         /// Called on the serial thread with the status byte the device reports.
         /// </summary>
-        public void OnStatus(LevyFf0 w, int x)
+        public void OnStatus(LevyFf0 profile, int value)
         {
             if (this.IsHandleCreated)
             {
-                this.BeginInvoke(new MethodInvoker(delegate { this.status.Text = "Status: " + x; }));
+                this.BeginInvoke(new MethodInvoker(delegate { this.status.Text = "Status: " + value; }));
             }
         }
 
@@ -164,9 +165,9 @@ namespace LfCZo1
             return acknowledged ? "acknowledged" : "failed";
         }
 
-        private static string Describe(ErrorsAndAngles w)
+        private static string Describe(ErrorsAndAngles reply)
         {
-            return string.Join(" ", new object[] { w.hcNdg, w.cDeEo0, w.EGukV, w.LOYDMP0, w.F0E4a, w.LToDNO0, w.SozyC50, w.La29CY }) + " | " + string.Join(" ", w.L5RHft0) + " | " + string.Join(" ", w.LVSIYf) + " | " + string.Join(" ", w.OKVQj0);
+            return string.Join(" ", new object[] { reply.hcNdg, reply.cDeEo0, reply.EGukV, reply.LOYDMP0, reply.F0E4a, reply.LToDNO0, reply.SozyC50, reply.La29CY }) + " | " + string.Join(" ", reply.L5RHft0) + " | " + string.Join(" ", reply.LVSIYf) + " | " + string.Join(" ", reply.OKVQj0);
         }
 
         private void AddJob(string text, Func<string> job)
@@ -210,7 +211,7 @@ namespace LfCZo1
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             this.device.Disconnect();
-            this.settings.B7hUu0(settingsPath);
+            this.settings.Save(settingsPath);
             this.SaveProfiles();
             base.OnFormClosing(e);
         }

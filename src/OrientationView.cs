@@ -83,9 +83,9 @@ namespace LfCZo1
         /// The GLUT window is opened from a timer tick, not here, so the constructor returns before
         /// the GLUT main loop takes over the thread.
         /// </summary>
-        public OrientationView(LfCZo1 w)
+        public OrientationView(LfCZo1 owner)
         {
-            form = w;
+            form = owner;
             startTimer = new Timer();
             startTimer.Interval = 5;
             startTimer.Tick += new EventHandler(OnStartTimerTick);
@@ -110,7 +110,7 @@ namespace LfCZo1
         private void RunGlutWindow()
         {
             Glut.glutInit();
-            Glut.glutInitDisplayMode(16);
+            Glut.glutInitDisplayMode(Glut.GLUT_DEPTH);
             Glut.glutInitWindowSize(400, 400);
             Glut.glutInitWindowPosition(100, 100);
             Glut.glutCreateWindow(e.jq());
@@ -127,10 +127,10 @@ namespace LfCZo1
             double[] up = new double[3];
             double[] direction = new double[3];
             Gl.glViewport(0, 0, width, height);
-            Gl.glMatrixMode(5889);
+            Gl.glMatrixMode(Gl.GL_PROJECTION);
             Gl.glLoadIdentity();
-            Glu.gluPerspective(30.0, (double)((float)width / (float)System.Math.Max(height, 1)), 10.0, 1000.0);
-            Gl.glMatrixMode(5888);
+            Glu.gluPerspective(30.0, (float)width / System.Math.Max(height, 1), 10.0, 1000.0);
+            Gl.glMatrixMode(Gl.GL_MODELVIEW);
             Gl.glLoadIdentity();
             for (i = 0; i < 3; i++)
             {

@@ -16,23 +16,23 @@ namespace LfCZo1
         /// <summary>
         /// Device hands in its profile; the store does not need it.
         /// </summary>
-        public ReadingStore(LevyFf0 w)
+        public ReadingStore(LevyFf0 profile)
         {
         }
 
         /// <summary>
         /// Stores a reading; returns true when it was also written to the recording file.
         /// </summary>
-        public bool Store(ReplyKind w, int x, int[] y)
+        public bool Store(ReplyKind kind, int timestamp, int[] values)
         {
             lock (this)
             {
-                Latest[w] = y;
+                Latest[kind] = values;
                 if (!recording || file == null)
                 {
                     return false;
                 }
-                file.WriteLine("{0} {1} {2}", w, x, string.Join(" ", y));
+                file.WriteLine("{0} {1} {2}", kind, timestamp, string.Join(" ", values));
                 return true;
             }
         }
@@ -46,16 +46,16 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Opens (creates) the recording file w; writing starts with SetRecording(true).
+        /// Opens (creates) the recording file path; writing starts with SetRecording(true).
         /// </summary>
-        public bool OpenRecording(string w)
+        public bool OpenRecording(string path)
         {
             lock (this)
             {
                 SetRecording(false);
                 try
                 {
-                    file = new StreamWriter(w);
+                    file = new StreamWriter(path);
                 }
                 catch (System.Exception)
                 {
@@ -68,12 +68,12 @@ namespace LfCZo1
         /// <summary>
         /// Starts or stops writing readings; stopping closes the file.
         /// </summary>
-        public void SetRecording(bool w)
+        public void SetRecording(bool on)
         {
             lock (this)
             {
-                recording = w;
-                if (!w && file != null)
+                recording = on;
+                if (!on && file != null)
                 {
                     file.Close();
                     file = null;

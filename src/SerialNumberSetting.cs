@@ -10,7 +10,7 @@ namespace LfCZo1
         public bool LPNnVp0;
         public bool LTqIbt;
 
-        public SerialNumberSetting LSuqDB0()
+        public SerialNumberSetting Clone()
         {
             return (SerialNumberSetting) this.MemberwiseClone();
         }

@@ -16,7 +16,7 @@ namespace LfCZo1
         /// </summary>
         public LzdzMk0[] LXUTz0 = new LzdzMk0[4];
 
-        public StreamingSlotSetting LSuqDB0()
+        public StreamingSlotSetting Clone()
         {
             return (StreamingSlotSetting) this.MemberwiseClone();
         }

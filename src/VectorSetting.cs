@@ -13,7 +13,7 @@ namespace LfCZo1
         public bool LPNnVp0;
         public bool LTqIbt;
 
-        public VectorSetting LSuqDB0()
+        public VectorSetting Clone()
         {
             return (VectorSetting) this.MemberwiseClone();
         }

@@ -110,12 +110,12 @@ public class JobTests
     public void SettingsComeBackAsSavedAndABareFileNameIsRefused()
     {
         string path = Path.Combine(ProgramFixture.Folder, "saved", "settings.xml");
-        Assert.True(new LI8Qv1 { W32mv = "127.0.0.1", LyuqOf = false }.B7hUu0(path));
+        Assert.True(new LI8Qv1 { W32mv = "127.0.0.1", LyuqOf = false }.Save(path));
         LI8Qv1 loaded = new LI8Qv1();
-        Assert.True(loaded.gkAgs0(path));
+        Assert.True(loaded.Load(path));
         Assert.Equal("127.0.0.1", loaded.W32mv);
         Assert.False(loaded.LyuqOf);
-        Assert.False(loaded.B7hUu0("settings.xml"));
+        Assert.False(loaded.Save("settings.xml"));
     }
 
     [Fact]
