@@ -11,7 +11,7 @@ using Xunit;
 /// The reply rules of Device, fed frames straight into its receive stream while a request waits.
 /// </summary>
 [Collection("program")]
-public class IwsgnTests
+public class DeviceTests
 {
     private class Probe : Device
     {
@@ -28,7 +28,7 @@ public class IwsgnTests
 
     private readonly ProgramFixture program;
 
-    public IwsgnTests(ProgramFixture program)
+    public DeviceTests(ProgramFixture program)
     {
         this.program = program;
     }
