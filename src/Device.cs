@@ -1585,18 +1585,18 @@ namespace LfCZo1
         /// </summary>
         public bool SetBaudRate()
         {
-            string text = "SET_BAUD_RATE_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "SET_BAUD_RATE_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if ((int)Device.Ο.va(Device.Ο.rw(this)) == 0x00)
             {
-                array[0x1] = 0x00;
+                request[0x1] = 0x00;
             }
             else
             {
-                array[0x1] = 0x01;
+                request[0x1] = 0x01;
             }
-            Device.Ο.wg(this, array, true);
+            Device.Ο.wg(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
@@ -1607,125 +1607,125 @@ namespace LfCZo1
         /// </summary>
         public bool SetImuType()
         {
-            byte[] array;
+            byte[] request;
             if (Device.Ο.Е(LevyFf0.j.Е(Device.Ο.rw(this))))
             {
-                string text = "SET_IMU_TYPE_REQ";
-                array = new byte[Device.Ο.vw(this.requests[text])];
-                array[0x0] = Device.Ο.Е(this.requests[text]);
-                array[0x1] = (byte)Device.Ο.zw(LevyFf0.j.Е(Device.Ο.rw(this)));
-                array[0x2] = (byte)Device.Ο.zx(LevyFf0.j.Е(Device.Ο.rw(this)));
-                array[0x3] = (byte)Device.Ο.zy(LevyFf0.j.Е(Device.Ο.rw(this)));
+                string name = "SET_IMU_TYPE_REQ";
+                request = new byte[Device.Ο.vw(this.requests[name])];
+                request[0x0] = Device.Ο.Е(this.requests[name]);
+                request[0x1] = (byte)Device.Ο.zw(LevyFf0.j.Е(Device.Ο.rw(this)));
+                request[0x2] = (byte)Device.Ο.zx(LevyFf0.j.Е(Device.Ο.rw(this)));
+                request[0x3] = (byte)Device.Ο.zy(LevyFf0.j.Е(Device.Ο.rw(this)));
             }
             else
             {
-                string text2 = "SET_BLD_REQ";
-                array = new byte[Device.Ο.vw(this.requests[text2])];
-                array[0x0] = Device.Ο.Е(this.requests[text2]);
+                string name = "SET_BLD_REQ";
+                request = new byte[Device.Ο.vw(this.requests[name])];
+                request[0x0] = Device.Ο.Е(this.requests[name]);
                 if (!Device.Ο.zz(LevyFf0.j.Е(Device.Ο.rw(this))) && !Device.Ο.aaa(LevyFf0.j.Е(Device.Ο.rw(this))))
                 {
-                    array[0x1] = 0x00;
-                    array[0x2] = 0x00;
-                    array[0x3] = 0x00;
+                    request[0x1] = 0x00;
+                    request[0x2] = 0x00;
+                    request[0x3] = 0x00;
                 }
                 else
                 {
-                    array[0x1] = (byte)Device.Ο.zw(LevyFf0.j.Е(Device.Ο.rw(this)));
-                    array[0x2] = (byte)Device.Ο.zx(LevyFf0.j.Е(Device.Ο.rw(this)));
-                    array[0x3] = (byte)Device.Ο.zy(LevyFf0.j.Е(Device.Ο.rw(this)));
+                    request[0x1] = (byte)Device.Ο.zw(LevyFf0.j.Е(Device.Ο.rw(this)));
+                    request[0x2] = (byte)Device.Ο.zx(LevyFf0.j.Е(Device.Ο.rw(this)));
+                    request[0x3] = (byte)Device.Ο.zy(LevyFf0.j.Е(Device.Ο.rw(this)));
                 }
             }
-            Device.Ο.wh(this, array, true);
+            Device.Ο.wh(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool SetUserZero()
         {
-            string text = "SET_USER_ZERO_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "SET_USER_ZERO_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if (!Device.Ο.Е(LevyFf0.j.qd(Device.Ο.rw(this))) && !Device.Ο.aad(LevyFf0.j.qd(Device.Ο.rw(this))))
             {
-                array[0x1] = 0x00;
-                array[0x2] = 0x00;
-                array[0x3] = 0x00;
+                request[0x1] = 0x00;
+                request[0x2] = 0x00;
+                request[0x3] = 0x00;
             }
             else
             {
-                array[0x1] = (byte)Device.Ο.aae(LevyFf0.j.qd(Device.Ο.rw(this)));
-                array[0x2] = (byte)Device.Ο.aaf(LevyFf0.j.qd(Device.Ο.rw(this)));
-                array[0x3] = (byte)Device.Ο.aag(LevyFf0.j.qd(Device.Ο.rw(this)));
+                request[0x1] = (byte)Device.Ο.aae(LevyFf0.j.qd(Device.Ο.rw(this)));
+                request[0x2] = (byte)Device.Ο.aaf(LevyFf0.j.qd(Device.Ο.rw(this)));
+                request[0x3] = (byte)Device.Ο.aag(LevyFf0.j.qd(Device.Ο.rw(this)));
             }
-            Device.Ο.wi(this, array, true);
+            Device.Ο.wi(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool SetAxisOrientVector()
         {
-            string text = "SET_AXIS_ORIENT_VEC_CMD_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "SET_AXIS_ORIENT_VEC_CMD_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if (!Device.Ο.Е(LevyFf0.j.qe(Device.Ο.rw(this))) && !Device.Ο.aad(LevyFf0.j.qe(Device.Ο.rw(this))))
             {
-                array[0x1] = 0x00;
-                array[0x2] = 0x00;
-                array[0x3] = 0x00;
+                request[0x1] = 0x00;
+                request[0x2] = 0x00;
+                request[0x3] = 0x00;
             }
             else
             {
-                array[0x1] = (byte)Device.Ο.aae(LevyFf0.j.qe(Device.Ο.rw(this)));
-                array[0x2] = (byte)Device.Ο.aaf(LevyFf0.j.qe(Device.Ο.rw(this)));
-                array[0x3] = (byte)Device.Ο.aag(LevyFf0.j.qe(Device.Ο.rw(this)));
+                request[0x1] = (byte)Device.Ο.aae(LevyFf0.j.qe(Device.Ο.rw(this)));
+                request[0x2] = (byte)Device.Ο.aaf(LevyFf0.j.qe(Device.Ο.rw(this)));
+                request[0x3] = (byte)Device.Ο.aag(LevyFf0.j.qe(Device.Ο.rw(this)));
             }
-            Device.Ο.wj(this, array, true);
+            Device.Ο.wj(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool SetSerialNumber()
         {
-            string text = "SET_SERIAL_NUMBER_CMD_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "SET_SERIAL_NUMBER_CMD_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if (Device.Ο.Е(LevyFf0.j.qf(Device.Ο.rw(this))))
             {
-                array[0x1] = 0x01;
+                request[0x1] = 0x01;
             }
             else
             {
-                array[0x1] = 0x00;
+                request[0x1] = 0x00;
             }
             if (Device.Ο.aah(LevyFf0.j.qf(Device.Ο.rw(this))))
             {
-                array[0x2] = 0x01;
+                request[0x2] = 0x01;
             }
             else
             {
-                array[0x2] = 0x00;
+                request[0x2] = 0x00;
             }
-            Device.Ο.wk(this, array, true);
+            Device.Ο.wk(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool SetFusionRoutine()
         {
-            string text = "SET_FUSION_ROUTINE_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "SET_FUSION_ROUTINE_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if (!Device.Ο.Е(LevyFf0.j.qg(Device.Ο.rw(this))) && !Device.Ο.aai(LevyFf0.j.qg(Device.Ο.rw(this))))
             {
-                array[0x1] = 0x00;
-                array[0x2] = 0x00;
-                array[0x3] = 0x00;
+                request[0x1] = 0x00;
+                request[0x2] = 0x00;
+                request[0x3] = 0x00;
             }
             else
             {
-                array[0x1] = (byte)Device.Ο.aaj(LevyFf0.j.qg(Device.Ο.rw(this)));
-                array[0x2] = (byte)Device.Ο.aak(LevyFf0.j.qg(Device.Ο.rw(this)));
-                array[0x3] = (byte)Device.Ο.aal(LevyFf0.j.qg(Device.Ο.rw(this)));
+                request[0x1] = (byte)Device.Ο.aaj(LevyFf0.j.qg(Device.Ο.rw(this)));
+                request[0x2] = (byte)Device.Ο.aak(LevyFf0.j.qg(Device.Ο.rw(this)));
+                request[0x3] = (byte)Device.Ο.aal(LevyFf0.j.qg(Device.Ο.rw(this)));
             }
             // Fills request bytes 4 to 7 from the four slot selections. Codes are not contiguous
             // (5, 7, 9, 10 and 11 are never produced). Any unlisted value is sent as 0.
@@ -1736,136 +1736,136 @@ namespace LfCZo1
                 {
                     case LVDPVB.SY9byi0:
                     {
-                        array[i + 0x4] = 0x00;
+                        request[i + 0x4] = 0x00;
                         break;
                     }
                     case LVDPVB.SGScwb:
                     {
-                        array[i + 0x4] = 0x01;
+                        request[i + 0x4] = 0x01;
                         break;
                     }
                     case LVDPVB.SGScwv:
                     {
-                        array[i + 0x4] = 0x02;
+                        request[i + 0x4] = 0x02;
                         break;
                     }
                     case LVDPVB.SGScwK:
                     {
-                        array[i + 0x4] = 0x03;
+                        request[i + 0x4] = 0x03;
                         break;
                     }
                     case LVDPVB.SGScwG:
                     {
-                        array[i + 0x4] = 0x04;
+                        request[i + 0x4] = 0x04;
                         break;
                     }
                     case LVDPVB.SGScwt:
                     {
-                        array[i + 0x4] = 0x06;
+                        request[i + 0x4] = 0x06;
                         break;
                     }
                     case LVDPVB.SGScwX:
                     {
-                        array[i + 0x4] = 0x08;
+                        request[i + 0x4] = 0x08;
                         break;
                     }
                     case LVDPVB.dHBzi0:
                     {
-                        array[i + 0x4] = 0x0C;
+                        request[i + 0x4] = 0x0C;
                         break;
                     }
                     default:
                     {
-                        array[i + 0x4] = 0x00;
+                        request[i + 0x4] = 0x00;
                         break;
                     }
                 }
             }
-            Device.Ο.wl(this, array, true);
+            Device.Ο.wl(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool ClearStreamingSlots()
         {
-            string text = "SET_STREAMING_SLOTS_REQ";
+            string name = "SET_STREAMING_SLOTS_REQ";
             // The table length for this request is 2, so a single zero argument is sent.
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
-            array[0x1] = 0x00;
-            Device.Ο.wm(this, array, true);
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
+            request[0x1] = 0x00;
+            Device.Ο.wm(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool GetStreamingSlots()
         {
-            string text = "GET_STREAMING_SLOTS_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "GET_STREAMING_SLOTS_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if (!Device.Ο.Е(LevyFf0.j.qh(Device.Ο.rw(this))) && !Device.Ο.aam(LevyFf0.j.qh(Device.Ο.rw(this))))
             {
-                array[0x1] = 0x00;
-                array[0x2] = 0x00;
-                array[0x3] = 0x00;
+                request[0x1] = 0x00;
+                request[0x2] = 0x00;
+                request[0x3] = 0x00;
             }
             else
             {
-                array[0x1] = (byte)Device.Ο.aan(LevyFf0.j.qh(Device.Ο.rw(this)));
-                array[0x2] = (byte)Device.Ο.aao(LevyFf0.j.qh(Device.Ο.rw(this)));
-                array[0x3] = (byte)Device.Ο.aap(LevyFf0.j.qh(Device.Ο.rw(this)));
+                request[0x1] = (byte)Device.Ο.aan(LevyFf0.j.qh(Device.Ο.rw(this)));
+                request[0x2] = (byte)Device.Ο.aao(LevyFf0.j.qh(Device.Ο.rw(this)));
+                request[0x3] = (byte)Device.Ο.aap(LevyFf0.j.qh(Device.Ο.rw(this)));
             }
             if (Device.Ο.aaq(LevyFf0.j.qh(Device.Ο.rw(this))))
             {
-                array[0x4] = 0x01;
+                request[0x4] = 0x01;
             }
             else
             {
-                array[0x4] = 0x00;
+                request[0x4] = 0x00;
             }
             if (Device.Ο.aar(LevyFf0.j.qh(Device.Ο.rw(this))))
             {
-                array[0x5] = 0x01;
+                request[0x5] = 0x01;
             }
             else
             {
-                array[0x5] = 0x00;
+                request[0x5] = 0x00;
             }
-            Device.Ο.wn(this, array, true);
+            Device.Ο.wn(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
 
         public bool SetAxisMapDirection()
         {
-            string text = "SET_AXIS_MAP_DIR_REQ";
-            byte[] array = new byte[Device.Ο.vw(this.requests[text])];
-            array[0x0] = Device.Ο.Е(this.requests[text]);
+            string name = "SET_AXIS_MAP_DIR_REQ";
+            byte[] request = new byte[Device.Ο.vw(this.requests[name])];
+            request[0x0] = Device.Ο.Е(this.requests[name]);
             if (!Device.Ο.Е(LevyFf0.j.qe(Device.Ο.rw(this))) && !Device.Ο.aad(LevyFf0.j.qe(Device.Ο.rw(this))))
             {
-                array[0x1] = 0x00;
+                request[0x1] = 0x00;
             }
             else
             {
-                array[0x1] = (byte)Device.Ο.Е(LevyFf0.j.qi(Device.Ο.rw(this)));
+                request[0x1] = (byte)Device.Ο.Е(LevyFf0.j.qi(Device.Ο.rw(this)));
             }
             if (Device.Ο.aat(LevyFf0.j.qi(Device.Ο.rw(this))))
             {
-                array[0x2] = 0x01;
+                request[0x2] = 0x01;
             }
             else
             {
-                array[0x2] = 0x00;
+                request[0x2] = 0x00;
             }
             if (Device.Ο.aau(LevyFf0.j.qi(Device.Ο.rw(this))))
             {
-                array[0x3] = 0x01;
+                request[0x3] = 0x01;
             }
             else
             {
-                array[0x3] = 0x00;
+                request[0x3] = 0x00;
             }
-            Device.Ο.wo(this, array, true);
+            Device.Ο.wo(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
@@ -1944,76 +1944,76 @@ namespace LfCZo1
         /// </summary>
         public bool SetAxisOrientation()
         {
-            byte[] array = new byte[0x5];
-            array[0x0] = Device.Ο.Е(this.requests["SET_AXIS_ORIENT_CMD_REQ"]);
+            byte[] request = new byte[0x5];
+            request[0x0] = Device.Ο.Е(this.requests["SET_AXIS_ORIENT_CMD_REQ"]);
             for (int i = 0x1; i <= 0x4; i++)
             {
                 switch (Device.Ο.aas(LevyFf0.j.qh(Device.Ο.rw(this)))[i - 0x1])
                 {
                     case LzdzMk0.LShqsa:
                     {
-                        array[i] = 0x01;
+                        request[i] = 0x01;
                         break;
                     }
                     case LzdzMk0.Second:
                     {
-                        array[i] = 0x02;
+                        request[i] = 0x02;
                         break;
                     }
                     case LzdzMk0.LRNUCX0:
                     {
-                        array[i] = 0x03;
+                        request[i] = 0x03;
                         break;
                     }
                     case LzdzMk0.ZpNbX0:
                     {
-                        array[i] = 0x04;
+                        request[i] = 0x04;
                         break;
                     }
                     case LzdzMk0.juO0o0:
                     {
-                        array[i] = 0x05;
+                        request[i] = 0x05;
                         break;
                     }
                     case LzdzMk0.SUDIVv:
                     {
-                        array[i] = 0x06;
+                        request[i] = 0x06;
                         break;
                     }
                     case LzdzMk0.LQ1xOP0:
                     {
-                        array[i] = 0x07;
+                        request[i] = 0x07;
                         break;
                     }
                     case LzdzMk0.SCIhrS:
                     {
-                        array[i] = 0x08;
+                        request[i] = 0x08;
                         break;
                     }
                     case LzdzMk0.rJu86:
                     {
-                        array[i] = 0x09;
+                        request[i] = 0x09;
                         break;
                     }
                     case LzdzMk0.L3hU1F:
                     case LzdzMk0.SCr5Om0:
                     {
-                        array[i] = 0x0A;
+                        request[i] = 0x0A;
                         break;
                     }
                     case LzdzMk0.u9cDD0:
                     {
-                        array[i] = 0x0B;
+                        request[i] = 0x0B;
                         break;
                     }
                     default:
                     {
-                        array[i] = 0x00;
+                        request[i] = 0x00;
                         break;
                     }
                 }
             }
-            Device.Ο.wr(this, array, true);
+            Device.Ο.wr(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
@@ -2030,24 +2030,24 @@ namespace LfCZo1
             }
             // Layout: [id][inverted flag][byte][value][8 data bytes][value], 13 bytes in total,
             // matching the table length 13.
-            byte[] array = new byte[0xD];
-            array[0x0] = Device.Ο.Е(this.requests["LEDs_Hardware_Control"]);
+            byte[] request = new byte[0xD];
+            request[0x0] = Device.Ο.Е(this.requests["LEDs_Hardware_Control"]);
             if (Device.Ο.Е(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this)))))
             {
-                array[0x1] = 0x00;
+                request[0x1] = 0x00;
             }
             else
             {
-                array[0x1] = 0x01;
+                request[0x1] = 0x01;
             }
-            array[0x2] = Device.Ο.aaw(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))));
-            array[0x3] = (byte)Device.Ο.aax(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))));
+            request[0x2] = Device.Ο.aaw(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))));
+            request[0x3] = (byte)Device.Ο.aax(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))));
             for (int i = 0x0; i < 0x8; i++)
             {
-                array[i + 0x4] = Device.Ο.aay(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))))[i];
+                request[i + 0x4] = Device.Ο.aay(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))))[i];
             }
-            array[0xC] = (byte)Device.Ο.aaz(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))));
-            Device.Ο.ws(this, array, true);
+            request[0xC] = (byte)Device.Ο.aaz(Device.Ο.aav(LevyFf0.j.qi(Device.Ο.rw(this))));
+            Device.Ο.ws(this, request, true);
             this.awaitingAck = true;
             return Device.Ο.Е(this, Device.Ο.uj(Device.Ο.rx(this)), false);
         }
@@ -2080,20 +2080,20 @@ namespace LfCZo1
         /// </summary>
         public byte[] Frame(byte[] payload, int length)
         {
-            byte[] array = new byte[length + 0x2];
-            array[0x0] = this.Header;
+            byte[] frame = new byte[length + 0x2];
+            frame[0x0] = this.Header;
             // The XOR is seeded with the header byte, so the header is covered by the checksum.
             // ParseFrames checks incoming frames the same way.
-            byte checksum = array[0x0];
+            byte checksum = frame[0x0];
             // Only the first length bytes of payload are framed. Callers pass payload.Length, so
             // any trailing zero bytes in the request array are sent as payload.
             for (int i = 0x0; i < length; i++)
             {
-                array[i + 0x1] = payload[i];
+                frame[i + 0x1] = payload[i];
                 checksum ^= payload[i];
             }
-            array[length + 0x1] = checksum;
-            return array;
+            frame[length + 0x1] = checksum;
+            return frame;
         }
 
         /// <summary>
@@ -2279,18 +2279,18 @@ namespace LfCZo1
         /// </summary>
         public bool OpenRecording(string path)
         {
-            string text = Device.Ο.Е("{0}.512", (object)path);
-            int num = 0x0;
-            while (Device.Ο.Е(text))
+            string fileName = Device.Ο.Е("{0}.512", (object)path);
+            int number = 0x0;
+            while (Device.Ο.Е(fileName))
             {
-                num++;
-                text = Device.Ο.vq("{0}.512 ({1:0})", path, num);
-                if (num == 0x3E8)
+                number++;
+                fileName = Device.Ο.vq("{0}.512 ({1:0})", path, number);
+                if (number == 0x3E8)
                 {
                     return false;
                 }
             }
-            Device.Ο.vm(Device.Ο.sf(this), text);
+            Device.Ο.vm(Device.Ο.sf(this), fileName);
             return true;
         }
 
