@@ -932,7 +932,7 @@ namespace LfCZo1
                             case ReplyKind.LaRukd0:
                             case ReplyKind.u3hBQ0:
                             {
-                                Device.Ο.Е(this, packet, (int)Device.Ο.ux(this.replies[id]));
+                                Device.Ο.Е(this, packet, Device.Ο.ux(this.replies[id]));
                                 break;
                             }
                             // This only raises the flag. EnableStream clears it before enabling a
@@ -944,7 +944,7 @@ namespace LfCZo1
                             }
                             case ReplyKind.LjmXgj:
                             {
-                                Device.Ο.xt(this, packet, (int)Device.Ο.ux(this.replies[id]));
+                                Device.Ο.xt(this, packet, Device.Ο.ux(this.replies[id]));
                                 break;
                             }
                             case ReplyKind.Lewso40:
@@ -1588,7 +1588,7 @@ namespace LfCZo1
             string name = "SET_BAUD_RATE_REQ";
             byte[] request = new byte[Device.Ο.vw(this.requests[name])];
             request[0x0] = Device.Ο.Е(this.requests[name]);
-            if ((int)Device.Ο.va(Device.Ο.rw(this)) == 0x00)
+            if (Device.Ο.va(Device.Ο.rw(this)) == BaudRate.YdYVx)
             {
                 request[0x1] = 0x00;
             }
@@ -2097,13 +2097,13 @@ namespace LfCZo1
         }
 
         /// <summary>
-        /// Sends raw id 0x15 with one zero argument without marking a pending reply and without
+        /// Sends GET_ACC_REQ with one zero argument without marking a pending reply and without
         /// waiting.
         /// </summary>
         public void SendAccRequest()
         {
             byte[] request = new byte[0x2];
-            request[0x0] = 0x15;
+            request[0x0] = Device.Ο.Е(this.requests["GET_ACC_REQ"]);
             Device.Ο.ww(this, request, false);
         }
 
