@@ -517,7 +517,7 @@ namespace LfCZo1
             response.Length = 0x00;
             this.replies.Add(Device.Ο.Е(response), response);
             response = new ReplyEntry();
-            response.Kind = ReplyKind.LGPG1W;
+            response.Kind = ReplyKind.Acknowledgement;
             response.Id = 0x8F;
             response.Length = 0x01;
             this.replies.Add(Device.Ο.Е(response), response);
@@ -622,7 +622,7 @@ namespace LfCZo1
             response.Length = 0x3C;
             this.replies.Add(Device.Ο.Е(response), response);
             response = new ReplyEntry();
-            response.Kind = ReplyKind.iw1oe0;
+            response.Kind = ReplyKind.StreamEnabled;
             response.Id = 0xB9;
             response.Length = 0x01;
             this.replies.Add(Device.Ο.Е(response), response);
@@ -682,7 +682,7 @@ namespace LfCZo1
             response.Length = 0x20;
             this.replies.Add(Device.Ο.Е(response), response);
             response = new ReplyEntry();
-            response.Kind = ReplyKind.Lewso40;
+            response.Kind = ReplyKind.InvertedAcknowledgement;
             response.Id = 0xDD;
             response.Length = 0x01;
             this.replies.Add(Device.Ο.Е(response), response);
@@ -732,12 +732,12 @@ namespace LfCZo1
             response.Length = 0x01;
             this.replies.Add(Device.Ο.Е(response), response);
             response = new ReplyEntry();
-            response.Kind = ReplyKind.Lczbou;
+            response.Kind = ReplyKind.Status;
             response.Id = 0x89;
             response.Length = 0x01;
             this.replies.Add(Device.Ο.Е(response), response);
             response = new ReplyEntry();
-            response.Kind = ReplyKind.cWyO60;
+            response.Kind = ReplyKind.Quaternion;
             response.Id = 0x8A;
             response.Length = 0x1E;
             this.replies.Add(Device.Ο.Е(response), response);
@@ -911,9 +911,10 @@ namespace LfCZo1
                         }
                         switch (Device.Ο.uy(replies[id]))
                         {
-                            // This reply reports success with a zero status byte. The Lewso40
-                            // reply below uses the opposite polarity, where zero means failure.
-                            case ReplyKind.LGPG1W:
+                            // This reply reports success with a zero status byte. The
+                            // InvertedAcknowledgement reply below uses the opposite polarity,
+                            // where zero means failure.
+                            case ReplyKind.Acknowledgement:
                             {
                                 if (packet[0x2] == 0x00)
                                 {
@@ -937,7 +938,7 @@ namespace LfCZo1
                             }
                             // This only raises the flag. EnableStream clears it before enabling a
                             // stream.
-                            case ReplyKind.iw1oe0:
+                            case ReplyKind.StreamEnabled:
                             {
                                 this.StreamEnabled = true;
                                 break;
@@ -947,7 +948,7 @@ namespace LfCZo1
                                 Device.Ο.xt(this, packet, Device.Ο.ux(this.replies[id]));
                                 break;
                             }
-                            case ReplyKind.Lewso40:
+                            case ReplyKind.InvertedAcknowledgement:
                             {
                                 if (packet[0x2] == 0x00)
                                 {
@@ -1004,12 +1005,12 @@ namespace LfCZo1
                                 Device.Ο.xn(this, packet);
                                 break;
                             }
-                            case ReplyKind.Lczbou:
+                            case ReplyKind.Status:
                             {
                                 Device.Ο.xo(this, packet);
                                 break;
                             }
-                            case ReplyKind.cWyO60:
+                            case ReplyKind.Quaternion:
                             {
                                 Device.Ο.xp(this, packet);
                                 break;

@@ -1,12 +1,13 @@
 namespace LfCZo1
 {
     /// <summary>
-    /// One value per reply kind in Device.BuildReplyTable.
+    /// One value per reply kind in Device.BuildReplyTable. The kinds that ReadingStore keeps keep
+    /// their names, which the window and the .512 files show.
     /// </summary>
     public enum ReplyKind
     {
         LZiltw0,
-        LGPG1W,
+        Acknowledgement,
         SLN7cP0,
         SKNmCT0,
         TN532,
@@ -27,7 +28,7 @@ namespace LfCZo1
         uK9oB0,
         dVmqm,
         LaRukd0,
-        iw1oe0,
+        StreamEnabled,
         u3hBQ0,
         mYorB,
         SSgJXl0,
@@ -39,7 +40,7 @@ namespace LfCZo1
         ggQ6Y0,
         i1dpM0,
         LjmXgj,
-        Lewso40,
+        InvertedAcknowledgement,
         qzxtt0,
         SGwZdk0,
         Lvs3hb0,
@@ -49,8 +50,8 @@ namespace LfCZo1
         LQ0p7j0,
         jm9rF,
         ccAMp0,
-        Lczbou,
-        cWyO60,
+        Status,
+        Quaternion,
         LGSTRz0,
         Gbqv30
     }
